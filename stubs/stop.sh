@@ -1,0 +1,3 @@
+#!/bin/bash
+# Stops the service stand-in.
+bash "$(dirname "$0")/web.sh" stop standin
