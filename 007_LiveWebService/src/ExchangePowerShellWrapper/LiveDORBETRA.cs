@@ -26,6 +26,11 @@ namespace LiveWebService.ExchangePowerShellWrapper
         {
         }
 
+        public LiveDORBETRA(string sessionName, string adminname, string adminpwd)
+            : this(sessionName, adminname, adminpwd, WorkClasses.ServiceSettings.PathToPSConfig)
+        {
+        }
+
         public LiveDORBETRA(string sessionName, string adminname, string adminpwd, string pathtoconfig)
         {
             this.sessionName = sessionName;
@@ -162,6 +167,18 @@ namespace LiveWebService.ExchangePowerShellWrapper
             foreach (XElement el in com)
             {
                 string command = el.Value.Replace("%LiveID%", LiveID).Replace("%password%", password.Replace("$", "`$")).Replace("%resetpassword%", forceChangePwd ? "1" : "0");
+                commands.Add(command);
+            }
+            ExecuteCommand(commands.ToArray());
+        }
+
+        public void ImpersonateUser(string user, string name)
+        {
+            ICollection<string> commands = new Collection<string>();
+            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_User_Impersonate" select le;
+            foreach (XElement el in com)
+            {
+                string command = el.Value.Replace("%user%", user).Replace("%name%", name);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
