@@ -7,10 +7,6 @@ namespace MelneTec.mws {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="solnobexSoap", Namespace="http://solnobex.ws")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComplexProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ContactParameterClass))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalAddressEntry))]
@@ -45,9 +41,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_CreateOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_CreateCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +77,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Create1OperationCompleted(object arg) {
-            if ((this.EWS_Appointment_Create1Completed != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_Create1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +113,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_OpenOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_OpenCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_OpenCompleted(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +142,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_DeleteOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_DeleteCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +172,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Delete1OperationCompleted(object arg) {
-            if ((this.EWS_Appointment_Delete1Completed != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_Delete1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +201,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_FindOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_FindCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_FindCompleted(this, new EWS_Appointment_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new EWS_Appointment_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +234,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Find1OperationCompleted(object arg) {
-            if ((this.EWS_Appointment_Find1Completed != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_Find1Completed(this, new EWS_Appointment_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new EWS_Appointment_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +265,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_SelectOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_SelectCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_SelectCompleted(this, new EWS_Appointment_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new EWS_Appointment_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +297,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_GetUrlByIdOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_GetUrlByIdCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_GetUrlByIdCompleted(this, new EWS_Appointment_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new EWS_Appointment_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +324,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_CreateOperationCompleted(object arg) {
-            if ((this.EWS_Contact_CreateCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +353,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_UpdateOperationCompleted(object arg) {
-            if ((this.EWS_Contact_UpdateCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +380,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_DeleteOperationCompleted(object arg) {
-            if ((this.EWS_Contact_DeleteCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +409,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_GetOperationCompleted(object arg) {
-            if ((this.EWS_Contact_GetCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_GetCompleted(this, new EWS_Contact_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new EWS_Contact_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +441,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_Get1OperationCompleted(object arg) {
-            if ((this.EWS_Contact_Get1Completed != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_Get1Completed(this, new EWS_Contact_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new EWS_Contact_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +473,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_Get2OperationCompleted(object arg) {
-            if ((this.EWS_Contact_Get2Completed != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Contact_Get2Completed(this, new EWS_Contact_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new EWS_Contact_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

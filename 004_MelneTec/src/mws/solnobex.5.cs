@@ -52,14 +52,14 @@ namespace MelneTec.mws
             // The subscriber check happens when the call completes. With no subscriber at that
             // point, the outcome is dropped, including any error. A caller that needs to see
             // failures must subscribe before the call finishes.
-            if (this.EWS_Contact_Get3Completed != null)
+            if (this.bp != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // The typed event args receive invokeArgs.Results, so the handler reads the
                 // service's return value from them. UserState is the object given to the Async
                 // call, or null from the short overload. It is passed back unchanged so a handler
                 // can tell concurrent calls apart.
-                this.EWS_Contact_Get3Completed(this, new EWS_Contact_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new EWS_Contact_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -87,13 +87,13 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_CreateOperationCompleted(object arg)
         {
-            if (this.EWS_Folder_CreateCompleted != null)
+            if (this.bq != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // Void operations return nothing, so the plain AsyncCompletedEventArgs is enough
                 // and Results is not passed on. Only Error, Cancelled and UserState reach the
                 // handler.
-                this.EWS_Folder_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -127,10 +127,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Create1OperationCompleted(object arg)
         {
-            if (this.EWS_Folder_Create1Completed != null)
+            if (this.br != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_Create1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -156,10 +156,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_DeleteOperationCompleted(object arg)
         {
-            if (this.EWS_Folder_DeleteCompleted != null)
+            if (this.bs != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -185,10 +185,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_UpdateOperationCompleted(object arg)
         {
-            if (this.EWS_Folder_UpdateCompleted != null)
+            if (this.bt != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -221,10 +221,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_GetOperationCompleted(object arg)
         {
-            if (this.EWS_Folder_GetCompleted != null)
+            if (this.bu != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_GetCompleted(this, new EWS_Folder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new EWS_Folder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -263,10 +263,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get1OperationCompleted(object arg)
         {
-            if (this.EWS_Folder_Get1Completed != null)
+            if (this.bv != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_Get1Completed(this, new EWS_Folder_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new EWS_Folder_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -300,10 +300,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get2OperationCompleted(object arg)
         {
-            if (this.EWS_Folder_Get2Completed != null)
+            if (this.bw != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_Get2Completed(this, new EWS_Folder_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new EWS_Folder_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -332,10 +332,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get3OperationCompleted(object arg)
         {
-            if (this.EWS_Folder_Get3Completed != null)
+            if (this.bx != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_Get3Completed(this, new EWS_Folder_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new EWS_Folder_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -367,10 +367,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_FindOperationCompleted(object arg)
         {
-            if (this.EWS_Folder_FindCompleted != null)
+            if (this.bz != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.EWS_Folder_FindCompleted(this, new EWS_Folder_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new EWS_Folder_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,10 +398,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_NewOperationCompleted(object arg)
         {
-            if (this.PS_Session_NewCompleted != null)
+            if (this.ca != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Session_NewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,10 +432,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_New1OperationCompleted(object arg)
         {
-            if (this.PS_Session_New1Completed != null)
+            if (this.cb != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Session_New1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,10 +464,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_GetNameOperationCompleted(object arg)
         {
-            if (this.PS_Session_GetNameCompleted != null)
+            if (this.cc != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Session_GetNameCompleted(this, new PS_Session_GetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cc(this, new PS_Session_GetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -495,10 +495,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_CloseOperationCompleted(object arg)
         {
-            if (this.PS_Session_CloseCompleted != null)
+            if (this.cd != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Session_CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -527,10 +527,10 @@ namespace MelneTec.mws
 
         private void OnPS_Mailbox_CreateOperationCompleted(object arg)
         {
-            if (this.PS_Mailbox_CreateCompleted != null)
+            if (this.ce != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Mailbox_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,10 +560,10 @@ namespace MelneTec.mws
 
         private void OnPS_Mailbox_SetOperationCompleted(object arg)
         {
-            if (this.PS_Mailbox_SetCompleted != null)
+            if (this.cf != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.PS_Mailbox_SetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -582,6 +582,24 @@ namespace MelneTec.mws
         public void PS_Mailbox_Set1Async(string[] emailAddress, string parameters)
         {
             this.PS_Mailbox_Set1Async(emailAddress, parameters, null);
+        }
+
+        public void PS_Mailbox_Set1Async(string[] emailAddress, string parameters, object userState)
+        {
+            if (this.PS_Mailbox_Set1OperationCompleted == null)
+            {
+                this.PS_Mailbox_Set1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnPS_Mailbox_Set1OperationCompleted);
+            }
+            this.InvokeAsync("PS_Mailbox_Set1", new object[] { emailAddress, parameters }, this.PS_Mailbox_Set1OperationCompleted, userState);
+        }
+
+        private void OnPS_Mailbox_Set1OperationCompleted(object arg)
+        {
+            if (this.cg != null)
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
+                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -204,6 +204,65 @@ namespace MelneTec.mws {
 
         private System.Threading.SendOrPostCallback PS_DGroup_Set1OperationCompleted;
 
+        private EWS_Email_GetCompletedEventHandler ak;
+        private EWS_Email_Get1CompletedEventHandler al;
+        private EWS_Email_FindCompletedEventHandler am;
+        private EWS_Email_Find1CompletedEventHandler an;
+        private EWS_Email_Find2CompletedEventHandler ao;
+        private EWS_Email_Find3CompletedEventHandler ap;
+        private EWS_Email_Find4CompletedEventHandler aq;
+        private EWS_Email_Find5CompletedEventHandler ar;
+        private EWS_Email_SelectCompletedEventHandler at;
+        private EWS_Server_GetCurrentCompletedEventHandler au;
+        private EWS_Email_GetUrlByIdCompletedEventHandler av;
+        private EWS_Email_CreateCompletedEventHandler aw;
+        private EWS_Email_Create1CompletedEventHandler ax;
+        private EWS_Email_CreateDraftMessageCompletedEventHandler ay;
+        private EWS_Email_DeleteCompletedEventHandler az;
+        private EWS_Appointment_CreateCompletedEventHandler ba;
+        private EWS_Appointment_Create1CompletedEventHandler bb;
+        private EWS_Appointment_OpenCompletedEventHandler bc;
+        private EWS_Appointment_DeleteCompletedEventHandler bd;
+        private EWS_Appointment_Delete1CompletedEventHandler be;
+        private EWS_Appointment_FindCompletedEventHandler bf;
+        private EWS_Appointment_Find1CompletedEventHandler bg;
+        private EWS_Appointment_SelectCompletedEventHandler bh;
+        private EWS_Appointment_GetUrlByIdCompletedEventHandler bi;
+        private EWS_Contact_CreateCompletedEventHandler bj;
+        private EWS_Contact_UpdateCompletedEventHandler bk;
+        private EWS_Contact_DeleteCompletedEventHandler bl;
+        private EWS_Contact_GetCompletedEventHandler bm;
+        private EWS_Contact_Get1CompletedEventHandler bn;
+        private EWS_Contact_Get2CompletedEventHandler bo;
+        private EWS_Contact_Get3CompletedEventHandler bp;
+        private EWS_Folder_CreateCompletedEventHandler bq;
+        private EWS_Folder_Create1CompletedEventHandler br;
+        private EWS_Folder_DeleteCompletedEventHandler bs;
+        private EWS_Folder_UpdateCompletedEventHandler bt;
+        private EWS_Folder_GetCompletedEventHandler bu;
+        private EWS_Folder_Get1CompletedEventHandler bv;
+        private EWS_Folder_Get2CompletedEventHandler bw;
+        private EWS_Folder_Get3CompletedEventHandler bx;
+        private EWS_Folder_FindCompletedEventHandler bz;
+        private PS_Session_NewCompletedEventHandler ca;
+        private PS_Session_New1CompletedEventHandler cb;
+        private PS_Session_GetNameCompletedEventHandler cc;
+        private PS_Session_CloseCompletedEventHandler cd;
+        private PS_Mailbox_CreateCompletedEventHandler ce;
+        private PS_Mailbox_SetCompletedEventHandler cf;
+        private PS_Mailbox_Set1CompletedEventHandler cg;
+        private PS_Group_CreateCompletedEventHandler ch;
+        private PS_Group_Create1CompletedEventHandler ci;
+        private PS_Group_Create2CompletedEventHandler cj;
+        private PS_Group_Create3CompletedEventHandler ck;
+        private PS_Group_SetCompletedEventHandler cl;
+        private PS_Group_Set1CompletedEventHandler cm;
+        private PS_Group_AddMemberCompletedEventHandler cn;
+        private PS_Group_AddMember1CompletedEventHandler co;
+        private PS_DGroup_CreateCompletedEventHandler cp;
+        private PS_DGroup_Create1CompletedEventHandler cq;
+        private PS_DGroup_Set1CompletedEventHandler cr;
+
         /// <remarks/>
         public solnobex() {
             this.Url = global::MelneTec.Properties.Settings.Default.SOLNOBEX_Connection_Checker_mws_solnobex;
@@ -238,6 +297,19 @@ namespace MelneTec.mws {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
         
         /// <remarks/>

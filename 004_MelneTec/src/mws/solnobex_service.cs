@@ -183,5 +183,23 @@ namespace MelneTec.mws {
             // overload; every call made through it carries the same null state.
             this.PS_DGroup_SetAsync(groupName, parameters, domain, null);
         }
+        
+        /// <remarks/>
+        public void PS_DGroup_SetAsync(string groupName, string parameters, string domain, object userState) {
+            if ((this.PS_DGroup_SetOperationCompleted == null)) {
+                this.PS_DGroup_SetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPS_DGroup_SetOperationCompleted);
+            }
+            this.InvokeAsync("PS_DGroup_Set", new object[] {
+                        groupName,
+                        parameters,
+                        domain}, this.PS_DGroup_SetOperationCompleted, userState);
+        }
+        
+        private void OnPS_DGroup_SetOperationCompleted(object arg) {
+            if ((this.PS_DGroup_SetCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PS_DGroup_SetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
