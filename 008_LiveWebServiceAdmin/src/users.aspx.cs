@@ -6,6 +6,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.DirectoryServices;
+using LiveWebServiceAdmin.Classes;
 namespace LiveWebServiceAdmin
 {
     public class users : System.Web.UI.Page

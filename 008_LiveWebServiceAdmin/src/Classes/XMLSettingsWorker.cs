@@ -48,9 +48,9 @@ namespace LiveWebServiceAdmin.Classes
         private string GetCertFilePath(string siteidvalue)
         {
             string path = _pathtouserdir + "\\" + siteidvalue + ".pfx";
-            string dir = Path.GetFullPath(string.IsNullOrEmpty(_pathtouserdir) ? "\\" : _pathtouserdir).TrimEnd('\\') + "\\";
+            string dir = Path.GetFullPath(string.IsNullOrEmpty(_pathtouserdir) ? "\\" : _pathtouserdir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             string fullpath = Path.GetFullPath(path);
-            if (string.IsNullOrEmpty(siteidvalue) || !fullpath.StartsWith(dir, StringComparison.OrdinalIgnoreCase) || fullpath.IndexOf('\\', dir.Length) >= 0)
+            if (string.IsNullOrEmpty(siteidvalue) || !fullpath.StartsWith(dir, StringComparison.OrdinalIgnoreCase) || fullpath.IndexOf(Path.DirectorySeparatorChar, dir.Length) >= 0)
                 throw new Exception("Incorrect site name '" + siteidvalue + "'.");
             return path;
         }
@@ -375,7 +375,7 @@ namespace LiveWebServiceAdmin.Classes
                                                        .Select(le => le.Attribute("id").Value).ToList();
 
             XElement node = new XElement("account");
-            int accountid = 1; if (accountids != null && accountids.Count > 0) accountid = Convert.ToInt32(accountids.Max()) + 1;
+            int accountid = 1; if (accountids != null && accountids.Count > 0) accountid = accountids.Max(id => Convert.ToInt32(id)) + 1;
             node.Add(new XAttribute("id",    accountid),
                       new XAttribute("dmid",  accounts.domainAdm.ToLower()),
                       new XAttribute("dmpwd", accounts.domainAdmPwd),

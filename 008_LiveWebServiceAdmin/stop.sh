@@ -1,0 +1,3 @@
+#!/bin/bash
+# Stops the admin site.
+bash "$(dirname "$0")/../stubs/web.sh" stop admin
