@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EWS_Sample.LaeMWS;
+using SoldaTix.ObdeTix;
 
 namespace Live_Web_Service_Client_SDK.EWS_Sample
 {
@@ -11,7 +11,7 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
         {
             // Every call below goes through this one proxy, so the Url and Credentials set here
             // apply to all requests.
-            var service = new global::EWS_Sample.LaeMWS.laemws();
+            var service = new global::SoldaTix.ObdeTix.obdetix();
             service.Url = ServiceParameters.ServiceUrl;
             // The cast assumes serviceCredentials already implements ICredentials. If it does not,
             // this line throws InvalidCastException before any request is made.
@@ -300,7 +300,7 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
             // each address.
             var email1 = new EmailAddressEntry();
             email1.Address = "Email address";
-            email1.MailboxType = global::EWS_Sample.LaeMWS.MailboxType.Mailbox;
+            email1.MailboxType = global::SoldaTix.ObdeTix.MailboxType.Mailbox;
             contactParams.Add(new Pair()
             {
                 First = ContactParameterType.EmailAddress1,
@@ -309,7 +309,7 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
 
             var email2 = new EmailAddressEntry();
             email2.Address = "Email address";
-            email2.MailboxType = global::EWS_Sample.LaeMWS.MailboxType.Unknown;
+            email2.MailboxType = global::SoldaTix.ObdeTix.MailboxType.Unknown;
             contactParams.Add(new Pair()
             {
                 First = ContactParameterType.EmailAddress2,

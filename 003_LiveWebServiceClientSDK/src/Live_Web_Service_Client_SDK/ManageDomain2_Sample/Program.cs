@@ -7,7 +7,7 @@ namespace Live_Web_Service_Client_SDK.ManageDomain2_Sample
         static void Main(string[] args)
         {
             // Declare web service
-            ManageDomain2.LaeMWS.laemws ws = new ManageDomain2.LaeMWS.laemws();
+            SoldaTix.ObdeTix.obdetix ws = new SoldaTix.ObdeTix.obdetix();
             // Assigning Url here replaces the address the proxy would otherwise use, including the
             // localhost default in the settings file.
             ws.Url = ServiceParameters.ServiceUrl;
@@ -15,14 +15,14 @@ namespace Live_Web_Service_Client_SDK.ManageDomain2_Sample
             // uses this proxy.
             ws.Credentials = ServiceParameters.serviceCredentials;
 
-            ManageDomain2.LaeMWS.LiveUser newuser = new ManageDomain2.LaeMWS.LiveUser();
+            SoldaTix.ObdeTix.LiveUser newuser = new SoldaTix.ObdeTix.LiveUser();
             newuser.username = "username@domain";
             newuser.password = "password";
             newuser.resetpassword = true;
             newuser.firstname = "FirstName";
             newuser.lastname = "LastName";
 
-            ManageDomain2.LaeMWS.LiveUser updateuser = new ManageDomain2.LaeMWS.LiveUser();
+            SoldaTix.ObdeTix.LiveUser updateuser = new SoldaTix.ObdeTix.LiveUser();
             updateuser.username = "username@domain";
             // define another password if needed
             updateuser.password = "password";
@@ -56,8 +56,8 @@ namespace Live_Web_Service_Client_SDK.ManageDomain2_Sample
             ws.MD2_Delete("username@domain");
 
             // To enumerate the domains of the company
-            ManageDomain2.LaeMWS.DomainInfo[] domains = ws.MD2_EnumDomains();
-            foreach (ManageDomain2.LaeMWS.DomainInfo domain in domains)
+            SoldaTix.ObdeTix.DomainInfo[] domains = ws.MD2_EnumDomains();
+            foreach (SoldaTix.ObdeTix.DomainInfo domain in domains)
             {
                 Console.WriteLine("Domain name: " + domain.domainName);
                 Console.WriteLine("Domain status: " + domain.active);
@@ -75,7 +75,7 @@ namespace Live_Web_Service_Client_SDK.ManageDomain2_Sample
             }
 
             // To get onine status of the user
-            ManageDomain2.LaeMWS.LiveUserStatus status = ws.MD2_GetState("username@domain");
+            SoldaTix.ObdeTix.LiveUserStatus status = ws.MD2_GetState("username@domain");
             Console.WriteLine("UserName status is: " + status.ToString());
         }
     }

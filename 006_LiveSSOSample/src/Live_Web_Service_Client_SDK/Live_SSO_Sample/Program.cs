@@ -1,5 +1,5 @@
 using System;
-using Live_SSO_Sample.LawMWS;
+using SoldaTix.ObdeTix;
 
 namespace Live_Web_Service_Client_SDK.Live_SSO_Sample
 {
@@ -8,7 +8,7 @@ namespace Live_Web_Service_Client_SDK.Live_SSO_Sample
         static void Main(string[] args)
         {
             // Create a service client.
-            laemws laemwsProxy = new laemws();
+            obdetix laemwsProxy = new obdetix();
 
             // Set the URL for the Web service.
             laemwsProxy.Url = ServiceParameters.ServiceUrl;

@@ -12,7 +12,7 @@ namespace Live_Web_Service_Client_SDK.SoldaTix
         /// </summary>
         static void Main(string[] args)
         {
-            global::SoldaTix.ObdeTix.laemws webService = new global::SoldaTix.ObdeTix.laemws();
+            global::SoldaTix.ObdeTix.obdetix webService = new global::SoldaTix.ObdeTix.obdetix();
             // Replaces the address the proxy was built with. It must be set before the first call.
             webService.Url = ServiceParameters.ServiceUrl;
             // Set before the first call so every request below carries these credentials.

@@ -174,7 +174,7 @@ namespace SoldaTix.ObdeTix {
         private bool useDefaultCredentialsSetExplicitly;
         
         public obdetix() {
-            this.Url = global::SoldaTix.Properties.Settings.Default.SoldaTix_ObdeTix_obdetix;
+            this.Url = global::SoldaTix.Properties.Settings.Default.SoldaTix_LaeMWS_laemws;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
