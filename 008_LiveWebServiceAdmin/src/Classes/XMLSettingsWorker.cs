@@ -524,7 +524,7 @@ namespace LiveWebServiceAdmin.Classes
                                                        && le.Parent.Parent.Attribute("value").Value == siteid
                                                        && le.Parent.Parent.Parent.Attribute("value").Value.ToLower() == orgname.ToLower()).Count() == 1)
             {
-                throw new Exception("Domain '" + domname + "' already exists in " + orgname + "\\" + siteid + "\\" + GetAccount(siteid, accountid));
+                throw new Exception("Domain '" + domname + "' already exists in " + orgname + "\\" + siteid + "\\" + GetAccount(siteid, accountid).domainAdm);
             }
 
             XElement node = new XElement("domain");
@@ -550,7 +550,7 @@ namespace LiveWebServiceAdmin.Classes
                                                        && le.Parent.Parent.Attribute("value").Value == siteid
                                                        && le.Parent.Parent.Parent.Attribute("value").Value.ToLower() == orgname.ToLower()).Count() == 1)
             {
-                throw new Exception("Domain '" + newdomainname + "' already exists in " + orgname + "\\" + siteid + "\\" + GetAccount(siteid, accountid));
+                throw new Exception("Domain '" + newdomainname + "' already exists in " + orgname + "\\" + siteid + "\\" + GetAccount(siteid, accountid).domainAdm);
             }
 
             XElement element = _doc.Descendants("domain").Single(le => le.Attribute("value").Value.ToLower() == olddomname.ToLower()
