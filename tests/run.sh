@@ -12,7 +12,7 @@ xvfb-run -a mono "$runner" tests/*.Tests/bin/Debug/net48/*.Tests.dll -noshadow 2
 rc=${PIPESTATUS[0]}
 bash 008_LiveWebServiceAdmin/stop.sh
 bash stubs/stop.sh
-awk '/Total: [0-9]+, Errors/ && !/GRAND/ { gsub(/,/, ""); for (i = 1; i <= NF; i++) v[$i] = $(i + 1);
+awk '/Total: +[0-9]+, Errors/ && !/GRAND/ { gsub(/,/, ""); for (i = 1; i <= NF; i++) v[$i] = $(i + 1);
        t += v["Total:"]; f += v["Failed:"] + v["Errors:"]; s += v["Skipped:"]; n++ }
      END { if (n == 0) { print "0 passed, 1 failed"; exit 1 }
            printf "%d passed, %d failed\n", t - f - s, f; exit (f > 0) }' /tmp/backend-tests.log || exit 1
