@@ -7,7 +7,8 @@ export MONO_IOMAP=all
 dotnet build -nologo -v q Backend.sln || exit 1
 bash stubs/start.sh || exit 1
 bash 008_LiveWebServiceAdmin/start.sh || { bash stubs/stop.sh; exit 1; }
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+packages=$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")
+runner=$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 xvfb-run -a mono "$runner" tests/*.Tests/bin/Debug/net48/*.Tests.dll -noshadow 2>&1 | tee /tmp/backend-tests.log
 rc=${PIPESTATUS[0]}
 bash 008_LiveWebServiceAdmin/stop.sh
