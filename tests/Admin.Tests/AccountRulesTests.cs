@@ -11,11 +11,7 @@ namespace Admin.Tests
     {
         private static XMLSettingsWorker NewSite(string user)
         {
-            string dir = Config.pathtoconfigdir + "\\" + user;
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            Directory.CreateDirectory(dir);
-            XMLSettingsWorker xsw = new XMLSettingsWorker(user);
-            xsw.CreateOrganization(new XMLSettingsWorker.Organization { orgname = "Org", sharedsecretkey = "", campus = "", department = "", defaultgroup = "", elmsurl = "" });
+            XMLSettingsWorker xsw = SettingsRulesTests.NewUser(user);
             xsw.CreateSiteID("Org", new XMLSettingsWorker.SiteID("s1", "", new byte[] { 1 }));
             return xsw;
         }

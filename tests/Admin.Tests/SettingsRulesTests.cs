@@ -9,7 +9,7 @@ namespace Admin.Tests
     /// (config folder and accounts from this assembly's App.config).</summary>
     public class SettingsRulesTests
     {
-        private static XMLSettingsWorker NewUser(string user)
+        internal static XMLSettingsWorker NewUser(string user)
         {
             string dir = Config.pathtoconfigdir + "\\" + user;
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
