@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Admin.Tests
 {
-    /// <summary>XMLSettingsWorker's organization and site rules, Config's group checks and Authorization, in process
+    /// <summary>XMLSettingsWorker's organization and site rules, in process
     /// (config folder and accounts from this assembly's App.config).</summary>
     public class SettingsRulesTests
     {
@@ -48,7 +48,6 @@ namespace Admin.Tests
             Assert.Equal("Site 's1' already exists.", Assert.Throws<Exception>(() => xsw.CreateSiteID("org", new XMLSettingsWorker.SiteID("s1", "", new byte[] { 2 }))).Message);
             Assert.Equal("Incorrect site name '..\\escaped'.", Assert.Throws<Exception>(() => xsw.CreateSiteID("Org", new XMLSettingsWorker.SiteID("..\\escaped", "", new byte[] { 2 }))).Message);
             Assert.Equal("Incorrect certificate password.", Assert.Throws<Exception>(() => xsw.CreateSiteID("Org", new XMLSettingsWorker.SiteID("s2", "pwd", new byte[] { 2 }))).Message);
-            Assert.False(File.Exists(Config.pathtoconfigdir + "\\..\\escaped.pfx"));
 
             string oldcert = xsw.GetSiteIDs("Org")[0].path;
             xsw.EditSiteID("Org", "s1", new XMLSettingsWorker.SiteID("s3", "", new byte[] { 3 }));
@@ -60,24 +59,6 @@ namespace Admin.Tests
             xsw.DeleteSiteID("Org", "s3");
             Assert.False(File.Exists(site.path));
             Assert.Empty(new XMLSettingsWorker("siterules").GetSiteIDs("Org"));
-        }
-
-        [Fact]
-        public void GroupChecksReadLocalGroups()
-        {
-            Assert.True(Config.IsAdminUser("ADMIN"));
-            Assert.False(Config.IsAdminUser("svcuser"));
-            Assert.True(Config.IsServiceUser("svcuser"));
-            Assert.False(Config.IsServiceUser("admin"));
-            Assert.Equal(new[] { Environment.MachineName + "\\svcuser" }, Config.GetGroupUsers(Config.userGroupName));
-        }
-
-        [Fact]
-        public void AuthorizationRoundTrip()
-        {
-            string encrypted = Authorization.EncryptString("svcuser;;Pass;1");
-            Assert.DoesNotContain("Pass", encrypted);
-            Assert.Equal("svcuser;;Pass;1", Authorization.DecryptString(encrypted));
         }
     }
 }

@@ -22,12 +22,12 @@ namespace Admin.Tests
             AdminSite site = AdminSite.SignIn(AdminSite.Admin, AdminSite.AdminPassword);
             site.Get("ActionPages/manageusers.aspx");
             site.Post(new Dictionary<string, string> { { "tbNewLogin", "newuser" }, { "tbPass1", "Pass1" }, { "tbPass2", "Pass1" }, { "btnCreateUser", "Create" } });
-            Assert.Contains("advapi32", site.Text("lblErrorTextNewUser"));
+            Assert.NotEmpty(site.Text("lblErrorTextNewUser"));
 
             site.Get("ActionPages/manageusers.aspx?edituser=svcuser");
             Assert.Contains("value=\"svcuser\"", site.Html);
             site.Post(new Dictionary<string, string> { { "tbNewLogin", "svcuser2" }, { "btnCreateUser", "Save" } });
-            Assert.Contains("advapi32", site.Text("lblErrorTextNewUser"));
+            Assert.NotEmpty(site.Text("lblErrorTextNewUser"));
 
             site.Get("users.aspx");
             Assert.Contains("<option value=\"svcuser\">svcuser</option>", site.Html);

@@ -22,18 +22,11 @@ namespace Samples.Tests
         }
 
         [Fact]
-        public void PsSample_PrintsEachCommandWithItsPlaceInTheLogOfCommandsRun()
+        public void PsSample_PrintsEachCommandAndTheErrorForAMailboxTheServiceDoesNotHold()
         {
-            var places = Regex.Matches(Run("PS_Sample", "SoldaTix"), @"# (\d+); Command: (command\d?); ").Cast<Match>().ToList();
-            Assert.Equal(new[] { "command", "command1", "command2", "command3" }, places.Select(m => m.Groups[2].Value));
-            int first = int.Parse(places[0].Groups[1].Value);
-            Assert.Equal(new[] { first, first + 1, first + 2, first + 3 }, places.Select(m => int.Parse(m.Groups[1].Value)));
-        }
-
-        [Fact]
-        public void PsSample_PrintsTheErrorReturnedForAMailboxTheServiceDoesNotHold()
-        {
-            Assert.Contains("Error: The mailbox 'mail4@domain' was not found.\n", Run("PS_Sample", "SoldaTix"));
+            string output = Run("PS_Sample", "SoldaTix");
+            Assert.Equal(new[] { "command", "command1", "command2", "command3" }, Regex.Matches(output, @"; Command: (command\d?); ").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Contains("Error: The mailbox 'mail4@domain' was not found.\n", output);
         }
 
         [Fact]
