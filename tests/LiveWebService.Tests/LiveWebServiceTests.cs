@@ -62,9 +62,9 @@ namespace LiveWebService.Tests
         [Fact]
         public void RedirectStringSendsOnlyTheGivenFields()
         {
-            string answer = new LiveIUV("k1").GetIUVRedirectString("jdoe", "jdoe@x.edu", "", "John", null, "student", "north");
+            string answer = new LiveIUV("k1").GetIUVRedirectString("jdoe", "jdoe+store@x.edu", "", "John", null, "student", "north");
 
-            Assert.Equal("?username=jdoe&email=jdoe@x.edu&key=k1&first_name=John&academic_statuses=student&webstore=north", InProcess.Requests.Last().Query);
+            Assert.Equal("?username=jdoe&email=jdoe%2bstore%40x.edu&key=k1&first_name=John&academic_statuses=student&webstore=north", InProcess.Requests.Last().Query);
             Assert.StartsWith("https://e5.onthehub.com/WebStore/Welcome.aspx?webstore=north&username=jdoe&token=", answer);
             Assert.Equal("key is not defined", Assert.Throws<Exception>(() => new LiveIUV("").GetIUVRedirectString("jdoe", "jdoe@x.edu", null, null, null, null, null)).Message);
         }
@@ -77,13 +77,13 @@ namespace LiveWebService.Tests
         {
             ExchangePowerShellWrapper.LiveDORBETRA dorbetra = new ExchangePowerShellWrapper.LiveDORBETRA("s1", "admin@x.edu", "a$1");
 
-            dorbetra.CreateNewLiveMailbox("ps", "ps@x.edu", 1, "p$ss", "PS Admin", "P", "S");
+            dorbetra.CreateNewLiveMailbox("ps", "ps@x.edu", 1, "p$s\"s", "PS Admin", "P", "S");
             dorbetra.ImpersonateUser("ps@x.edu", "PSAdministrator");
             string history = dorbetra.ExecutePowerShellCommand("Get-History");
 
             Assert.Contains("ConvertTo-SecureString \"a`$1\"", history);
             Assert.Contains("New-PSSession -Name \"s1\"", history);
-            Assert.Contains("ConvertTo-SecureString \"p`$ss\"", history);
+            Assert.Contains("ConvertTo-SecureString \"p`$s`\"s\"", history);
             Assert.Contains("New-Mailbox -Name \"ps\" -WindowsLiveID \"ps@x.edu\" -Password $mailboxpassword -ResetPasswordOnNextLogon 1 -DisplayName \"PS Admin\" -FirstName \"P\" -LastName \"S\"; ", history);
             Assert.Contains("New-ManagementRoleAssignment -Name \"PSAdministrator\" -Role ApplicationImpersonation -User \"ps@x.edu\"; ", history);
         }
@@ -99,9 +99,12 @@ namespace LiveWebService.Tests
         }
 
         [Fact]
-        public void AliasesAreAddedToExistingOrOverwritten()
+        public void PasswordsAreQuotedAndAliasesAreAddedToExistingOrOverwritten()
         {
             DORBETRA.LiveDORBETRA dorbetra = new DORBETRA.LiveDORBETRA("s3", "admin@x.edu", "a1", ServiceSettings.PathToPSConfig);
+
+            dorbetra.ResetPassword("a@x.edu", "a`b\"c", true);
+            Assert.Contains("ConvertTo-SecureString \"a``b`\"c\"", dorbetra.ExecutePowerShellCommand(new List<string> { "Get-History" }));
 
             dorbetra.SetMailboxAlias("a@x.edu", "b@x.edu", true);
             dorbetra.SetMailboxAlias("a@x.edu", "c@x.edu", false);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using System.Threading;
 
@@ -21,6 +22,7 @@ namespace LiveWebService.DORBETRA
         private string pathtoconfig;
         private int SessionCheckCount;
         private DateTime NextTryTime;
+        private bool isShellLimitReached;
 
         private Object LockObject = new Object();
 
@@ -50,7 +52,7 @@ namespace LiveWebService.DORBETRA
             
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%password%", password.Replace("$", "`$")).Replace("%name%", name).Replace("%emailAddress%", emailAddress).Replace("%forceChangePassword%", forceChangePassword.ToString()).Replace("%displayName%", displayName).Replace("%firstName%", firstName).Replace("%lastName%", lastName);
+                var currentCommand = command.Value.Replace("%password%", Escape(password)).Replace("%name%", Escape(name)).Replace("%emailAddress%", Escape(emailAddress)).Replace("%forceChangePassword%", forceChangePassword.ToString()).Replace("%displayName%", Escape(displayName)).Replace("%firstName%", Escape(firstName)).Replace("%lastName%", Escape(lastName));
                 listOfCommands.Add(currentCommand);
             }
             
@@ -69,7 +71,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%emailAddress%", emailAddress).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -93,7 +95,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%name%", name).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%name%", Escape(name)).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -117,7 +119,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%groupName%", groupName).Replace("%emailAddress%", emailAddress).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%groupName%", Escape(groupName)).Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -136,7 +138,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%groupName%", groupName).Replace("%recipients%", recipients).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%groupName%", Escape(groupName)).Replace("%recipients%", recipients).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -156,7 +158,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%groupName%", groupName).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -175,7 +177,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%groupName%", groupName).Replace("%parameters%", parameters);
+                var currentCommand = command.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -206,7 +208,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%LiveID%", LiveID).Replace("%NewEmails%", Emails);
+                var currentCommand = command.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%NewEmails%", Emails);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -225,7 +227,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%LiveID%", LiveID).Replace("%Emails%", Emails);
+                var currentCommand = command.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%Emails%", Emails);
                 listOfCommands.Add(currentCommand);
             }
 
@@ -244,7 +246,7 @@ namespace LiveWebService.DORBETRA
 
             foreach (var command in commands)
             {
-                var currentCommand = command.Value.Replace("%LiveID%", LiveID).Replace("%password%", password.Replace("$", "`$")).Replace("%resetpassword%", forceChangePwd? "1" : "0");
+                var currentCommand = command.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%password%", Escape(password)).Replace("%resetpassword%", forceChangePwd? "1" : "0");
                 listOfCommands.Add(currentCommand);
             }
 
@@ -300,10 +302,9 @@ namespace LiveWebService.DORBETRA
 
                     foreach (PSMemberInfo member in result.Members)
                     {
-                        if (member.MemberType != PSMemberTypes.Method &&
-                            member.MemberType !=  (PSMemberTypes.Method |
-                                                   PSMemberTypes.CodeMethod |
-                                                   PSMemberTypes.ScriptMethod))
+                        if ((member.MemberType & (PSMemberTypes.Method |
+                                                  PSMemberTypes.CodeMethod |
+                                                  PSMemberTypes.ScriptMethod)) == 0)
                         {
                             response.Append(((member.Name + ": " + member.Value) ?? member.Value.ToString()) + "; ");
                         }
@@ -367,21 +368,41 @@ namespace LiveWebService.DORBETRA
         //set commands to powershell and run
         private ICollection<PSObject> ExecuteCommand(params string[] commands)
         {
-            this.CheckSession();
-
-            this.powershell.Commands.Clear();
-
-            foreach (string command in commands)
+            lock (LockObject)
             {
-                this.powershell.Commands.AddScript(command);
-            }                    
+                this.CheckSession();
 
-            {
-                Collection<PSObject> result_;
-                result_ = this.powershell.Invoke();
+                this.powershell.Commands.Clear();
 
-                return result_;
+                foreach (string command in commands)
+                {
+                    this.powershell.Commands.AddScript(command);
+                }                    
+
+                {
+                    Collection<PSObject> result_;
+                    try
+                    {
+                        result_ = this.powershell.Invoke();
+                    }
+                    finally
+                    {
+                        if (this.isShellLimitReached)
+                        {
+                            this.isShellLimitReached = false;
+                            this.CloseRunspace();
+                        }
+                    }
+
+                    return result_;
+                }
             }
+        }
+
+        //escape a value for a double-quoted string of a command
+        private static string Escape(string value)
+        {
+            return Regex.Replace(value ?? "", "[`\"$\u201C\u201D\u201E]", "`$0");
         }
 
         //create new runspace for powersell commands
@@ -419,13 +440,12 @@ namespace LiveWebService.DORBETRA
 
 
                 this.powershell.Streams.Error.DataAdded += powersell_Error_Caused;
+                this.powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
             }
-            else if (this.powershell.Runspace == null)
+            else if (this.powershell.Runspace != this.runspace)
             { 
                 this.powershell.Runspace = this.runspace; 
             }
-
-            this.powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
         }
 
         void powershell_InvocationStateChanged(object sender, PSInvocationStateChangedEventArgs e)
@@ -438,11 +458,8 @@ namespace LiveWebService.DORBETRA
 
             if ((sender as PSDataCollection<ErrorRecord>)[e.Index].Exception.Message.Contains("The WS-Management service cannot process the request. This user is allowed a maximum number of 3 concurrent shells"))
             {
-                this.powershell.Dispose();
-                this.powershell = null;
-
-                this.runspace.Dispose();
-                this.runspace = null;
+                // released by ExecuteCommand once the running command returns
+                this.isShellLimitReached = true;
             }
             else
                 throw (sender as PSDataCollection<ErrorRecord>)[e.Index].Exception;
@@ -474,7 +491,7 @@ namespace LiveWebService.DORBETRA
                         var removeResult = this.powershell.Invoke();
                     }
                 }
-                if (currentSession.Count == 0)
+                if (currentSession.Count(s => s.Availability != RunspaceAvailability.None) == 0)
                 {
                     this.CreateSession();
                 }
@@ -496,10 +513,6 @@ namespace LiveWebService.DORBETRA
                         this.runspace.Dispose();
                         this.runspace = null;
                     }
-                }
-                                else
-                {
-                    SessionCheckCount = 0;
                 }
             }
             finally
@@ -546,7 +559,7 @@ namespace LiveWebService.DORBETRA
             string command_;
             foreach (var command in commands)
             {
-                command_ = command.Value.Replace("%adminname%", this.adminname).Replace("%adminpwd%", this.adminpwd.Replace("$", "`$")).Replace("%sessionName%", this.sessionName);
+                command_ = command.Value.Replace("%adminname%", Escape(this.adminname)).Replace("%adminpwd%", Escape(this.adminpwd)).Replace("%sessionName%", Escape(this.sessionName));
                 this.powershell.Commands.AddScript(command_);
             }
 

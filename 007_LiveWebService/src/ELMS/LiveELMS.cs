@@ -192,6 +192,7 @@ namespace LiveWebService.ELMS
             System.Collections.Specialized.NameValueCollection s =
                 System.Web.HttpUtility.ParseQueryString(
                     connectResponse.ResponseUri.Query.TrimStart("?".ToCharArray()));
+            connectResponse.Close();
 
             //check if they are exist
             if (!String.IsNullOrEmpty(s["token"]) && !String.IsNullOrEmpty(s["return_url"]))
@@ -261,7 +262,7 @@ namespace LiveWebService.ELMS
             }
 
             //join them
-            Uri requestUri = new Uri(_cgiConnectorUrl + parameters + String.Format("&return_url={0}", _returnUrl));
+            Uri requestUri = new Uri(_cgiConnectorUrl + parameters + String.Format("&return_url={0}", HttpUtility.UrlEncode(_returnUrl)));
             WebRequest connectRequest = WebRequest.Create(requestUri);
             connectRequest.Timeout = 50000;
             //default GET method will read and parse CGI by esitling requested page.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Threading;
@@ -21,6 +22,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
         int SessionCheckCount = 0;
         DateTime NextTryTime;
         object LockObject = new object();
+        bool isShellLimitReached;
 
         public LiveDORBETRA()
         {
@@ -56,9 +58,9 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Create" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%password%", password.Replace("$", "`$")).Replace("%name%", name).Replace(
-                    "%emailAddress%", emailAddress).Replace("%forceChangePassword%", forceChangePassword.ToString()).Replace(
-                    "%displayName%", displayName).Replace("%firstName%", firstName).Replace("%lastName%", lastName);
+                string command = el.Value.Replace("%password%", Escape(password)).Replace("%name%", Escape(name)).Replace(
+                    "%emailAddress%", Escape(emailAddress)).Replace("%forceChangePassword%", forceChangePassword.ToString()).Replace(
+                    "%displayName%", Escape(displayName)).Replace("%firstName%", Escape(firstName)).Replace("%lastName%", Escape(lastName));
                 
                     commands.Add(command);
             }
@@ -71,7 +73,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Set" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%emailAddress%", emailAddress).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -88,7 +90,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Create" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%name%", name).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%name%", Escape(name)).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -105,7 +107,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_AddMember" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%groupName%", groupName).Replace("%emailAddress%", emailAddress).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -117,7 +119,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Create" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%groupName%", groupName).Replace("%recipients%", recipients).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%recipients%", recipients).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -129,7 +131,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Set" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%groupName%", groupName).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -141,7 +143,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Set" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%groupName%", groupName).Replace("%parameters%", parameters);
+                string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -154,7 +156,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Alias" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%LiveID%", LiveID).Replace("%NewEmails%", Emails);
+                string command = el.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%NewEmails%", Emails);
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -166,7 +168,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_ResetPassword" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%LiveID%", LiveID).Replace("%password%", password.Replace("$", "`$")).Replace("%resetpassword%", forceChangePwd ? "1" : "0");
+                string command = el.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%password%", Escape(password)).Replace("%resetpassword%", forceChangePwd ? "1" : "0");
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -178,7 +180,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_User_Impersonate" select le;
             foreach (XElement el in com)
             {
-                string command = el.Value.Replace("%user%", user).Replace("%name%", name);
+                string command = el.Value.Replace("%user%", Escape(user)).Replace("%name%", Escape(name));
                 commands.Add(command);
             }
             ExecuteCommand(commands.ToArray());
@@ -223,7 +225,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
                     sb.Append("# " + ++num + "; ");
                     foreach (PSMemberInfo memberInfo in pSObject.Members)
                     {
-                        if (memberInfo.MemberType != PSMemberTypes.Method && memberInfo.MemberType != PSMemberTypes.Methods)
+                        if ((memberInfo.MemberType & PSMemberTypes.Methods) == 0)
                             sb.Append(memberInfo.Name + ": " + memberInfo.Value + "; ");
                     }
                 }
@@ -270,13 +272,33 @@ namespace LiveWebService.ExchangePowerShellWrapper
 
         private ICollection<PSObject> ExecuteCommand(params string[] commands)
         {
-            CheckSession();
-            powershell.Commands.Clear();
-            foreach (var com in commands)
-                powershell.Commands.AddScript(com);
-            ICollection<PSObject> results = new Collection<PSObject>();
-            results = powershell.Invoke();
-            return results;
+            lock (LockObject)
+            {
+                CheckSession();
+                powershell.Commands.Clear();
+                foreach (var com in commands)
+                    powershell.Commands.AddScript(com);
+                ICollection<PSObject> results = new Collection<PSObject>();
+                try
+                {
+                    results = powershell.Invoke();
+                }
+                finally
+                {
+                    if (isShellLimitReached)
+                    {
+                        isShellLimitReached = false;
+                        CloseRunspace();
+                    }
+                }
+                return results;
+            }
+        }
+
+        // escape a value for a double-quoted string of a command
+        private static string Escape(string value)
+        {
+            return Regex.Replace(value ?? "", "[`\"$\u201C\u201D\u201E]", "`$0");
         }
 
         private void CreateRunspace()
@@ -306,12 +328,11 @@ namespace LiveWebService.ExchangePowerShellWrapper
                 powershell = PowerShell.Create();
                 powershell.Runspace = runspace;
                 powershell.Streams.Error.DataAdded += new EventHandler<System.Management.Automation.DataAddedEventArgs>(powersell_Error_Caused);
+                powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
             }
             else
-                if (powershell.Runspace == null)
+                if (powershell.Runspace != runspace)
                     powershell.Runspace = runspace;
-
-            powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
         }
 
         private void powershell_InvocationStateChanged(object sender, PSInvocationStateChangedEventArgs e)
@@ -324,11 +345,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
 
             if ((sender as PSDataCollection<ErrorRecord>)[e.Index].Exception.Message.Contains("The WS-Management service cannot process the request. This user is allowed a maximum number of 3 concurrent shells"))
             {
-                powershell.Dispose();
-                powershell = null;
-                runspace.Dispose();
-                runspace = null;
-
+                // released by ExecuteCommand once the running command returns
+                isShellLimitReached = true;
             }
             else
                 throw (sender as PSDataCollection<ErrorRecord>)[e.Index].Exception;
@@ -357,10 +375,11 @@ namespace LiveWebService.ExchangePowerShellWrapper
                     {
                         powershell.Commands.Clear();
                         powershell.Commands.AddScript("remove-pssession -ID " + pss.Id);
+                        powershell.Invoke();
                     }
                 }
 
-                if (results.Count == 0)
+                if (results.Count(pss => pss.Availability != RunspaceAvailability.None) == 0)
                     CreateSession();
 
                 bIsCheckSucceessfull = true;
@@ -402,8 +421,6 @@ namespace LiveWebService.ExchangePowerShellWrapper
                         runspace = null;
                     }
                 }
-                else
-                    SessionCheckCount = 0;
             }
             finally
             {
@@ -445,7 +462,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Session_New" select le;
             foreach (XElement el in com)
             {
-                string commands = el.Value.Replace("%adminname%", adminname).Replace("%adminpwd%", adminpwd.Replace("$", "`$")).Replace("%sessionName%", sessionName);
+                string commands = el.Value.Replace("%adminname%", Escape(adminname)).Replace("%adminpwd%", Escape(adminpwd)).Replace("%sessionName%", Escape(sessionName));
                 powershell.Commands.AddScript(commands);
             }
             powershell.Commands.AddScript("import-pssession $rs");

@@ -3,6 +3,7 @@ using System.Text;
 using System.IO;
 using System.Net;
 using System.Net.Security;
+using System.Web;
 using System.Security.Cryptography.X509Certificates;
 
 namespace LiveWebService.IUV
@@ -26,26 +27,26 @@ namespace LiveWebService.IUV
             {
                 StringBuilder iuvRequestString = new StringBuilder("https://e5.onthehub.com/WebStore/Security/AuthenticateUser.aspx");
 
-                iuvRequestString.AppendFormat("?username={0}", userName);
+                iuvRequestString.AppendFormat("?username={0}", HttpUtility.UrlEncode(userName));
 
-                iuvRequestString.AppendFormat("&email={0}", email);
+                iuvRequestString.AppendFormat("&email={0}", HttpUtility.UrlEncode(email));
 
-                iuvRequestString.AppendFormat("&key={0}", this.SharedSecretKey);
+                iuvRequestString.AppendFormat("&key={0}", HttpUtility.UrlEncode(this.SharedSecretKey));
 
                 if (!String.IsNullOrEmpty(shopperIP))
-                    iuvRequestString.AppendFormat("&shopper_ip={0}", shopperIP);
+                    iuvRequestString.AppendFormat("&shopper_ip={0}", HttpUtility.UrlEncode(shopperIP));
 
                 if (!String.IsNullOrEmpty(firstName))
-                    iuvRequestString.AppendFormat("&first_name={0}", firstName);
+                    iuvRequestString.AppendFormat("&first_name={0}", HttpUtility.UrlEncode(firstName));
 
                 if (!String.IsNullOrEmpty(lastName))
-                    iuvRequestString.AppendFormat("&last_name={0}", lastName);
+                    iuvRequestString.AppendFormat("&last_name={0}", HttpUtility.UrlEncode(lastName));
 
                 if (!String.IsNullOrEmpty(academicStatuses))
-                    iuvRequestString.AppendFormat("&academic_statuses={0}", academicStatuses);
+                    iuvRequestString.AppendFormat("&academic_statuses={0}", HttpUtility.UrlEncode(academicStatuses));
 
                 if (!String.IsNullOrEmpty(webstoreName))
-                    iuvRequestString.AppendFormat("&webstore={0}", webstoreName);
+                    iuvRequestString.AppendFormat("&webstore={0}", HttpUtility.UrlEncode(webstoreName));
 
 
                 WebRequest request = WebRequest.Create(iuvRequestString.ToString());
@@ -66,7 +67,8 @@ namespace LiveWebService.IUV
                 if(ex.Response  == null)
                     throw new Exception(ex.Message);
                 else
-                    throw new Exception(((HttpWebResponse)ex.Response).StatusDescription);
+                    using (ex.Response)
+                        throw new Exception(((HttpWebResponse)ex.Response).StatusDescription);
             }
         }
     }   
