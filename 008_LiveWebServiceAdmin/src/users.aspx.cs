@@ -24,7 +24,7 @@ namespace LiveWebServiceAdmin
 
             if (IsServiceUser)
                 Response.Redirect("Organizations.aspx?manageuser=" + username);
-            else if (IsAdminUser)
+            else if (IsAdminUser && !IsPostBack)
             {
                 //get group
                 List<string> FullUsers = LiveWebServiceAdmin.Classes.Config.GetGroupUsers(LiveWebServiceAdmin.Classes.Config.userGroupName);
@@ -37,7 +37,7 @@ namespace LiveWebServiceAdmin
                     if (outDir.Exists)
                         lbServiceUsers.Items.Add(User);
                     else 
-                        lbServiceUsers.Items.Add(User+ " (user without config directory)");
+                        lbServiceUsers.Items.Add(new ListItem(User + " (user without config directory)", User));
                 }
                 
             }
@@ -65,7 +65,7 @@ namespace LiveWebServiceAdmin
                 try
                 {
                     //get selected user from editable list
-                    string selecteduser = lbServiceUsers.SelectedItem.Text;
+                    string selecteduser = lbServiceUsers.SelectedItem.Value;
 
                     //get Users list
                     DirectoryEntry de = new DirectoryEntry("WinNT://" + Environment.MachineName + ",computer");
@@ -78,7 +78,8 @@ namespace LiveWebServiceAdmin
 
                     //remove user config folder on disk
                     DirectoryInfo outDir = new DirectoryInfo(LiveWebServiceAdmin.Classes.Config.pathtoconfigdir + "\\" + selecteduser);
-                    outDir.Delete(true);
+                    if (outDir.Exists)
+                        outDir.Delete(true);
                     Page.Response.Redirect(Page.Request.RawUrl);
                 }
                 catch (Exception ex)

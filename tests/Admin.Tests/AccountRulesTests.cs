@@ -35,6 +35,8 @@ namespace Admin.Tests
             Assert.Equal(new[] { "new", "p", "ex", "q", "ps", "p" }, new[] { edited.domainAdm, edited.domainAdmPwd, edited.ewsAdm, edited.ewsAdmPwd, edited.psAdm, edited.psAdmPwd });
             Assert.Throws<Exception>(() => xsw.EditAccounts("Org", "s1", "1", Account("dm2", "ex", "ps", "")));
             xsw.EditAccounts("Org", "s1", "1", Account("NEW", "ex", "ps", ""));
+            xsw.EditAccounts("Org", "s1", Account("dm3", "ex", "ps", ""), Account("dm3b", "ex", "ps", "p3"));
+            Assert.Equal(new[] { "dm3b" }, new XMLSettingsWorker("accountrules").GetAccounts("s1").Where(a => a.domainAdm.StartsWith("dm3")).Select(a => a.domainAdm));
 
             xsw.CreateDomain("Org", "s1", "2", "d.example");
             xsw.DeleteAccounts("Org", "s1", "2");

@@ -33,10 +33,12 @@ namespace Admin.Tests
             Assert.Equal(new[] { "Org", "Renamed" }, new XMLSettingsWorker("orgrules").GetOrganizations().ConvertAll(o => o.orgname));
 
             xsw.CreateSiteID("Org", new XMLSettingsWorker.SiteID("s1", "", new byte[] { 1 }));
+            xsw.CreateSiteID("Renamed", new XMLSettingsWorker.SiteID("s1", "", new byte[] { 2 }));
             string cert = xsw.GetSiteIDs("Org")[0].path;
             Assert.True(File.Exists(cert));
             xsw.DeleteOrganization("org");
             Assert.False(File.Exists(cert));
+            Assert.Equal(new byte[] { 2 }, File.ReadAllBytes(xsw.GetSiteIDs("Renamed")[0].path));
             Assert.Equal("Renamed", Assert.Single(new XMLSettingsWorker("orgrules").GetOrganizations()).orgname);
         }
 

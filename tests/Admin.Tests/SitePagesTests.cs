@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Admin.Tests
@@ -17,6 +18,8 @@ namespace Admin.Tests
             AdminSite site = AdminSite.SignIn(AdminSite.Admin, AdminSite.AdminPassword);
             Assert.EndsWith("/users.aspx", site.Url.AbsolutePath);
             Assert.Contains("<option value=\"svcuser\">svcuser</option>", site.Html);
+            site.Post(new Dictionary<string, string>());
+            Assert.Single(Regex.Matches(site.Html, "<option value=\"svcuser\">"));
         }
 
         [Fact]
@@ -64,18 +67,18 @@ namespace Admin.Tests
             Assert.Equal("Can't find certificate.", site.Text("lblErrorTextNeSiteID"));
             site.Post(new Dictionary<string, string> { { "tbNewSiteID", "site-a" }, { "btnCreateNewSiteID", "Create" } }, "newPathToCert", new byte[] { 1, 2, 3 });
             Assert.Equal("", site.Text("lblErrorTextNeSiteID"));
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(userDir, "site-a.pfx")));
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(userDir, "Example University_site-a.pfx")));
 
             site.Get(query + "&editsite=site-a");
             site.Post(new Dictionary<string, string> { { "tbNewSiteID", "site-b" }, { "btnCreateNewSiteID", "Save" } }, "newPathToCert", new byte[] { 4 });
-            Assert.False(File.Exists(Path.Combine(userDir, "site-a.pfx")));
+            Assert.False(File.Exists(Path.Combine(userDir, "Example University_site-a.pfx")));
 
             site.Get("Organizations.aspx?manageuser=svcuser");
             site.Post(new Dictionary<string, string> { { "__EVENTTARGET", "lbOrganizations" }, { "lbOrganizations", "Example University" } });
             Assert.Contains("Domains.aspx?manageuser=svcuser&amp;manageorganization=Example+University&amp;managesite=site-b", site.Html);
             site.Post(new Dictionary<string, string> { { "lbOrganizations", "Example University" }, { "lbSiteIDs", "site-b" }, { "btnDeleteSite", "Delete selected site" } });
             Assert.DoesNotContain("site-b", site.Html);
-            Assert.False(File.Exists(Path.Combine(userDir, "site-b.pfx")));
+            Assert.False(File.Exists(Path.Combine(userDir, "Example University_site-b.pfx")));
         }
     }
 }

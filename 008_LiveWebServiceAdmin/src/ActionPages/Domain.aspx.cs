@@ -43,7 +43,7 @@ namespace LiveWebServiceAdmin.ActionPages
             string siteID = string.Empty;
             string accID = string.Empty;
 
-            if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]))
+            if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]) && (Config.IsAdminUser(User.Identity.Name) || Request.QueryString["manageuser"] == User.Identity.Name))
                 username = Request.QueryString["manageuser"];
             else if (Config.IsServiceUser(User.Identity.Name))
                 username = User.Identity.Name;
@@ -89,7 +89,7 @@ namespace LiveWebServiceAdmin.ActionPages
                 string siteID = string.Empty;
                 string accID = string.Empty;
 
-                if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]))
+                if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]) && (Config.IsAdminUser(User.Identity.Name) || Request.QueryString["manageuser"] == User.Identity.Name))
                     username = Request.QueryString["manageuser"];
                 else if (Config.IsServiceUser(User.Identity.Name))
                     username = User.Identity.Name;

@@ -40,7 +40,7 @@ namespace LiveWebServiceAdmin.ActionPages
                 lblErrorTextNeSiteID.Text = "";
 
                 string username = string.Empty;
-                if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]))
+                if (!string.IsNullOrEmpty(Request.QueryString["manageuser"]) && (Config.IsAdminUser(User.Identity.Name) || Request.QueryString["manageuser"] == User.Identity.Name))
                     username = Request.QueryString["manageuser"];
                 else if (Config.IsServiceUser(User.Identity.Name))
                     username = User.Identity.Name;

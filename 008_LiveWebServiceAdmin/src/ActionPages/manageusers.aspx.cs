@@ -116,11 +116,10 @@ namespace LiveWebServiceAdmin.ActionPages
                                 {
                                     lblErrorTextNewUser.Text = "Local group " + Config.userGroupName + " doesn't exist.";
                                 }
-                                DirectoryInfo dinfo = new DirectoryInfo(Config.pathtoconfigdir);
+                                DirectoryInfo dinfo = new DirectoryInfo(Config.pathtoconfigdir).CreateSubdirectory(newuser);
                                 DirectorySecurity dsecurity = dinfo.GetAccessControl();
                                 dsecurity.AddAccessRule(new FileSystemAccessRule(newuser, FileSystemRights.FullControl, InheritanceFlags.ObjectInherit, PropagationFlags.InheritOnly, AccessControlType.Allow));
                                 dinfo.SetAccessControl(dsecurity);
-                                dinfo.CreateSubdirectory(newuser);
                             }
                             IsCompleted.Value = "true";
                         }

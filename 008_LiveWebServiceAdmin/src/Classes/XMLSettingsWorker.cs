@@ -45,9 +45,9 @@ namespace LiveWebServiceAdmin.Classes
             _doc = Config.GetConfigXML(username);
         }
 
-        private string GetCertFilePath(string siteidvalue)
+        private string GetCertFilePath(string orgname, string siteidvalue)
         {
-            string path = _pathtouserdir + "\\" + siteidvalue + ".pfx";
+            string path = _pathtouserdir + "\\" + orgname + "_" + siteidvalue + ".pfx";
             string dir = Path.GetFullPath(string.IsNullOrEmpty(_pathtouserdir) ? "\\" : _pathtouserdir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             string fullpath = Path.GetFullPath(path);
             if (string.IsNullOrEmpty(siteidvalue) || !fullpath.StartsWith(dir, StringComparison.OrdinalIgnoreCase) || fullpath.IndexOf(Path.DirectorySeparatorChar, dir.Length) >= 0)
@@ -218,7 +218,7 @@ namespace LiveWebServiceAdmin.Classes
                 throw new Exception("Site '" + siteid.value + "' already exists.");
             }
                         
-            string certpath = GetCertFilePath(siteid.value);
+            string certpath = GetCertFilePath(orgname, siteid.value);
             XElement node = new XElement("siteid");
             node.Add(new XAttribute("value", siteid.value),
                       new XAttribute("path", certpath),
@@ -262,8 +262,8 @@ namespace LiveWebServiceAdmin.Classes
             }
                         
             XElement element = _doc.Descendants("siteid").Single(le => le.Attribute("value").Value == oldsiteid && le.Parent.Attribute("value").Value.ToLower() == orgname.ToLower());
-            string oldcertpath = GetCertFilePath(oldsiteid);
-            string newcertpath = GetCertFilePath(newsiteid.value);
+            string oldcertpath = element.Attribute("path").Value;
+            string newcertpath = GetCertFilePath(orgname, newsiteid.value);
             element.Attribute("value").Value = newsiteid.value;
             element.Attribute("path").Value = newcertpath;
             element.Attribute("pwd").Value = newsiteid.pwd;
@@ -407,7 +407,8 @@ namespace LiveWebServiceAdmin.Classes
                 throw new Exception(String.Format("Accounts '{0},{1},{2}' already exists in {3}\\{4}", newaccounts.domainAdm, newaccounts.ewsAdm, newaccounts.psAdm, orgname, siteid));
             }
 
-            XElement element = _doc.Descendants("account").Single(le => le.Attribute("dmid").Value == oldaccounts.domainAdm.ToLower() && le.Attribute("exid").Value == oldaccounts.ewsAdm.ToLower() && le.Attribute("psid").Value == oldaccounts.psAdm.ToLower());
+            XElement element = _doc.Descendants("account").Single(le => le.Attribute("dmid").Value == oldaccounts.domainAdm.ToLower() && le.Attribute("exid").Value == oldaccounts.ewsAdm.ToLower() && le.Attribute("psid").Value == oldaccounts.psAdm.ToLower()
+                                                                      && le.Parent.Attribute("value").Value == siteid && le.Parent.Parent.Attribute("value").Value.ToLower() == orgname.ToLower());
             element.Attribute("dmid").Value = newaccounts.domainAdm.ToLower();
             element.Attribute("dmpwd").Value = newaccounts.domainAdmPwd;
             element.Attribute("exid").Value = newaccounts.ewsAdm.ToLower();
@@ -416,6 +417,7 @@ namespace LiveWebServiceAdmin.Classes
             element.Attribute("pspwd").Value = newaccounts.psAdmPwd;
 
             XElement parent = _doc.Descendants("siteid").Single(le => le.Attribute("value").Value == siteid && le.Parent.Attribute("value").Value.ToLower() == orgname.ToLower());
+            element.Remove();
             parent.Add(element);            
             _doc.Save(_pathtouserconfigfile);
         }
