@@ -31,6 +31,8 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
             #region Bulk copy
 
             List<string> bulkUserNames = new List<string>();
+            bulkUserNames.Add("username1@domain");
+            bulkUserNames.Add("username2@domain");
             // The array form returns one count record per name, in a collection. An empty list is
             // sent as an empty array.
             var bulkMailbox = service.EWS_Email_GetCount(bulkUserNames.ToArray());
@@ -106,9 +108,9 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
 
             #region Search across multiple boxes of emails
 
-            // This reuses bulkUserNames, which is still empty at this point, so the request
-            // carries no mailboxes. The result holds one entry per mailbox, with userLID naming
-            // the owner and mails holding that mailbox's messages.
+            // This reuses bulkUserNames, so the search runs over the same mailboxes. The result
+            // holds one entry per mailbox, with userLID naming the owner and mails holding that
+            // mailbox's messages.
             var bulkUserMails = service.EWS_Email_Find(bulkUserNames.ToArray(), mailSearchParameters.ToArray());
             foreach (var m in bulkUserMails)
             {
