@@ -9,8 +9,8 @@
 <p><a href="ActionPages/manageusers.aspx">New user</a></p>
 <ul>
 <% foreach (ListItem item in lbServiceUsers.Items) { %>
-<li><a href="Organizations.aspx?manageuser=<%= HttpUtility.UrlEncode(item.Text.Split(' ')[0]) %>"><%= HttpUtility.HtmlEncode(item.Text) %></a>
- <a href="ActionPages/manageusers.aspx?edituser=<%= HttpUtility.UrlEncode(item.Text.Split(' ')[0]) %>">Edit</a></li>
+<li><a href="Organizations.aspx?manageuser=<%= HttpUtility.UrlEncode(item.Value) %>"><%= HttpUtility.HtmlEncode(item.Text) %></a>
+ <a href="ActionPages/manageusers.aspx?edituser=<%= HttpUtility.UrlEncode(item.Value) %>">Edit</a></li>
 <% } %>
 </ul>
 <p><asp:Button ID="btnDeleteOrg" runat="server" Text="Delete selected user" OnClick="btnDeleteOrg_Click" /></p>

@@ -400,7 +400,7 @@ namespace LiveWebService.DORBETRA
         }
 
         //escape a value for a double-quoted string of a command
-        private static string Escape(string value)
+        internal static string Escape(string value)
         {
             return Regex.Replace(value ?? "", "[`\"$\u201C\u201D\u201E]", "`$0");
         }

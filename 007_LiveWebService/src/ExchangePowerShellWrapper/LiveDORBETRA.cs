@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Threading;
@@ -10,6 +9,7 @@ using System.Xml.Linq;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Web.Security;
+using static LiveWebService.DORBETRA.LiveDORBETRA;
 
 namespace LiveWebService.ExchangePowerShellWrapper
 {
@@ -293,12 +293,6 @@ namespace LiveWebService.ExchangePowerShellWrapper
                 }
                 return results;
             }
-        }
-
-        // escape a value for a double-quoted string of a command
-        private static string Escape(string value)
-        {
-            return Regex.Replace(value ?? "", "[`\"$\u201C\u201D\u201E]", "`$0");
         }
 
         private void CreateRunspace()
