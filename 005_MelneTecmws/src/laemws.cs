@@ -11,116 +11,116 @@ namespace MelneTec.mws {
         public event PS_Session_CloseCompletedEventHandler PS_Session_CloseCompleted {
             // Adding combines the handler into the delegate field. Removing a handler that was
             // never added leaves the field as it was.
-            add { this.bt += value; }
-            remove { this.bt -= value; }
+            add { this.PS_Session_CloseCompletedHandlers += value; }
+            remove { this.PS_Session_CloseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_CreateCompletedEventHandler PS_Mailbox_CreateCompleted {
-            add { this.bu += value; }
-            remove { this.bu -= value; }
+            add { this.PS_Mailbox_CreateCompletedHandlers += value; }
+            remove { this.PS_Mailbox_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_SetCompletedEventHandler PS_Mailbox_SetCompleted {
-            add { this.bv += value; }
-            remove { this.bv -= value; }
+            add { this.PS_Mailbox_SetCompletedHandlers += value; }
+            remove { this.PS_Mailbox_SetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_Set1CompletedEventHandler PS_Mailbox_Set1Completed {
-            add { this.bw += value; }
-            remove { this.bw -= value; }
+            add { this.PS_Mailbox_Set1CompletedHandlers += value; }
+            remove { this.PS_Mailbox_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_CreateCompletedEventHandler PS_Group_CreateCompleted {
-            add { this.bx += value; }
-            remove { this.bx -= value; }
+            add { this.PS_Group_CreateCompletedHandlers += value; }
+            remove { this.PS_Group_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create1CompletedEventHandler PS_Group_Create1Completed {
-            add { this.bz += value; }
-            remove { this.bz -= value; }
+            add { this.PS_Group_Create1CompletedHandlers += value; }
+            remove { this.PS_Group_Create1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create2CompletedEventHandler PS_Group_Create2Completed {
-            add { this.ca += value; }
-            remove { this.ca -= value; }
+            add { this.PS_Group_Create2CompletedHandlers += value; }
+            remove { this.PS_Group_Create2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create3CompletedEventHandler PS_Group_Create3Completed {
-            add { this.cb += value; }
-            remove { this.cb -= value; }
+            add { this.PS_Group_Create3CompletedHandlers += value; }
+            remove { this.PS_Group_Create3CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_SetCompletedEventHandler PS_Group_SetCompleted {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
+            add { this.PS_Group_SetCompletedHandlers += value; }
+            remove { this.PS_Group_SetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Set1CompletedEventHandler PS_Group_Set1Completed {
-            add { this.cd += value; }
-            remove { this.cd -= value; }
+            add { this.PS_Group_Set1CompletedHandlers += value; }
+            remove { this.PS_Group_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMemberCompletedEventHandler PS_Group_AddMemberCompleted {
-            add { this.ce += value; }
-            remove { this.ce -= value; }
+            add { this.PS_Group_AddMemberCompletedHandlers += value; }
+            remove { this.PS_Group_AddMemberCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMember1CompletedEventHandler PS_Group_AddMember1Completed {
-            add { this.cf += value; }
-            remove { this.cf -= value; }
+            add { this.PS_Group_AddMember1CompletedHandlers += value; }
+            remove { this.PS_Group_AddMember1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_CreateCompletedEventHandler PS_DGroup_CreateCompleted {
-            add { this.cg += value; }
-            remove { this.cg -= value; }
+            add { this.PS_DGroup_CreateCompletedHandlers += value; }
+            remove { this.PS_DGroup_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Create1CompletedEventHandler PS_DGroup_Create1Completed {
-            add { this.ch += value; }
-            remove { this.ch -= value; }
+            add { this.PS_DGroup_Create1CompletedHandlers += value; }
+            remove { this.PS_DGroup_Create1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_SetCompletedEventHandler PS_DGroup_SetCompleted {
-            add { this.ci += value; }
-            remove { this.ci -= value; }
+            add { this.PS_DGroup_SetCompletedHandlers += value; }
+            remove { this.PS_DGroup_SetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Set1CompletedEventHandler PS_DGroup_Set1Completed {
-            add { this.cj += value; }
-            remove { this.cj -= value; }
+            add { this.PS_DGroup_Set1CompletedHandlers += value; }
+            remove { this.PS_DGroup_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_AliasCompletedEventHandler PS_Mailbox_AliasCompleted {
-            add { this.ck += value; }
-            remove { this.ck -= value; }
+            add { this.PS_Mailbox_AliasCompletedHandlers += value; }
+            remove { this.PS_Mailbox_AliasCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_ResetPasswordCompletedEventHandler PS_Mailbox_ResetPasswordCompleted {
-            add { this.cl += value; }
-            remove { this.cl -= value; }
+            add { this.PS_Mailbox_ResetPasswordCompletedHandlers += value; }
+            remove { this.PS_Mailbox_ResetPasswordCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Execute3CompletedEventHandler PS_Execute3Completed {
-            add { this.cm += value; }
-            remove { this.cm -= value; }
+            add { this.PS_Execute3CompletedHandlers += value; }
+            remove { this.PS_Execute3CompletedHandlers -= value; }
         }
         
         /// <remarks/>
@@ -161,11 +161,11 @@ namespace MelneTec.mws {
         
         private void OnPS_ExecuteOperationCompleted(object arg) {
             // With no handler attached, the result and any error from the call are dropped here.
-            if ((this.b != null)) {
+            if ((this.PS_ExecuteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results, error, cancel flag and userState from the base class are handed on
                 // unchanged.
-                this.b(this, new PS_ExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_ExecuteCompletedHandlers(this, new PS_ExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace MelneTec.mws {
         
         private void OnPS_Execute1OperationCompleted(object arg) {
             // With no handler attached, the outcome of the call is dropped.
-            if ((this.c != null)) {
+            if ((this.PS_Execute1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new PS_Execute1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Execute1CompletedHandlers(this, new PS_Execute1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace MelneTec.mws {
         
         private void OnPS_Execute2OperationCompleted(object arg) {
             // With no handler attached, the outcome of the call is dropped.
-            if ((this.d != null)) {
+            if ((this.PS_Execute2CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new PS_Execute2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Execute2CompletedHandlers(this, new PS_Execute2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace MelneTec.mws {
         
         private void OnELMS_GetUrlOperationCompleted(object arg) {
             // With no handler attached, the returned link or error is dropped.
-            if ((this.f != null)) {
+            if ((this.ELMS_GetUrlCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new ELMS_GetUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ELMS_GetUrlCompletedHandlers(this, new ELMS_GetUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,158 +7,158 @@ namespace MelneTec.mws {
             // Explicit accessors keep handlers in a separately declared delegate. Removing a
             // handler that was never added leaves it unchanged, and removing the last one sets it
             // back to null. The other completion events below follow the same pattern.
-            add { br += value; }
-            remove { br -= value; }
+            add { EWS_Folder_Create1CompletedHandlers += value; }
+            remove { EWS_Folder_Create1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_DeleteCompletedEventHandler EWS_Folder_DeleteCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { EWS_Folder_DeleteCompletedHandlers += value; }
+            remove { EWS_Folder_DeleteCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_UpdateCompletedEventHandler EWS_Folder_UpdateCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { EWS_Folder_UpdateCompletedHandlers += value; }
+            remove { EWS_Folder_UpdateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_GetCompletedEventHandler EWS_Folder_GetCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { EWS_Folder_GetCompletedHandlers += value; }
+            remove { EWS_Folder_GetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get1CompletedEventHandler EWS_Folder_Get1Completed {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { EWS_Folder_Get1CompletedHandlers += value; }
+            remove { EWS_Folder_Get1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get2CompletedEventHandler EWS_Folder_Get2Completed {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { EWS_Folder_Get2CompletedHandlers += value; }
+            remove { EWS_Folder_Get2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get3CompletedEventHandler EWS_Folder_Get3Completed {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { EWS_Folder_Get3CompletedHandlers += value; }
+            remove { EWS_Folder_Get3CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_FindCompletedEventHandler EWS_Folder_FindCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { EWS_Folder_FindCompletedHandlers += value; }
+            remove { EWS_Folder_FindCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_NewCompletedEventHandler PS_Session_NewCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { PS_Session_NewCompletedHandlers += value; }
+            remove { PS_Session_NewCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_New1CompletedEventHandler PS_Session_New1Completed {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { PS_Session_New1CompletedHandlers += value; }
+            remove { PS_Session_New1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_GetNameCompletedEventHandler PS_Session_GetNameCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { PS_Session_GetNameCompletedHandlers += value; }
+            remove { PS_Session_GetNameCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_CloseCompletedEventHandler PS_Session_CloseCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { PS_Session_CloseCompletedHandlers += value; }
+            remove { PS_Session_CloseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_CreateCompletedEventHandler PS_Mailbox_CreateCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { PS_Mailbox_CreateCompletedHandlers += value; }
+            remove { PS_Mailbox_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_SetCompletedEventHandler PS_Mailbox_SetCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { PS_Mailbox_SetCompletedHandlers += value; }
+            remove { PS_Mailbox_SetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_Set1CompletedEventHandler PS_Mailbox_Set1Completed {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { PS_Mailbox_Set1CompletedHandlers += value; }
+            remove { PS_Mailbox_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_CreateCompletedEventHandler PS_Group_CreateCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { PS_Group_CreateCompletedHandlers += value; }
+            remove { PS_Group_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create1CompletedEventHandler PS_Group_Create1Completed {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { PS_Group_Create1CompletedHandlers += value; }
+            remove { PS_Group_Create1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create2CompletedEventHandler PS_Group_Create2Completed {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { PS_Group_Create2CompletedHandlers += value; }
+            remove { PS_Group_Create2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create3CompletedEventHandler PS_Group_Create3Completed {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { PS_Group_Create3CompletedHandlers += value; }
+            remove { PS_Group_Create3CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_SetCompletedEventHandler PS_Group_SetCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { PS_Group_SetCompletedHandlers += value; }
+            remove { PS_Group_SetCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Set1CompletedEventHandler PS_Group_Set1Completed {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { PS_Group_Set1CompletedHandlers += value; }
+            remove { PS_Group_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMemberCompletedEventHandler PS_Group_AddMemberCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { PS_Group_AddMemberCompletedHandlers += value; }
+            remove { PS_Group_AddMemberCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMember1CompletedEventHandler PS_Group_AddMember1Completed {
-            add { co += value; }
-            remove { co -= value; }
+            add { PS_Group_AddMember1CompletedHandlers += value; }
+            remove { PS_Group_AddMember1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_CreateCompletedEventHandler PS_DGroup_CreateCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { PS_DGroup_CreateCompletedHandlers += value; }
+            remove { PS_DGroup_CreateCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Create1CompletedEventHandler PS_DGroup_Create1Completed {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { PS_DGroup_Create1CompletedHandlers += value; }
+            remove { PS_DGroup_Create1CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Set1CompletedEventHandler PS_DGroup_Set1Completed {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { PS_DGroup_Set1CompletedHandlers += value; }
+            remove { PS_DGroup_Set1CompletedHandlers -= value; }
         }
         
         /// <remarks/>

@@ -52,14 +52,14 @@ namespace MelneTec.mws
             // The subscriber check happens when the call completes. With no subscriber at that
             // point, the outcome is dropped, including any error. A caller that needs to see
             // failures must subscribe before the call finishes.
-            if (this.bp != null)
+            if (this.EWS_Contact_Get3CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // The typed event args receive invokeArgs.Results, so the handler reads the
                 // service's return value from them. UserState is the object given to the Async
                 // call, or null from the short overload. It is passed back unchanged so a handler
                 // can tell concurrent calls apart.
-                this.bp(this, new EWS_Contact_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_Get3CompletedHandlers(this, new EWS_Contact_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -87,13 +87,13 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_CreateOperationCompleted(object arg)
         {
-            if (this.bq != null)
+            if (this.EWS_Folder_CreateCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // Void operations return nothing, so the plain AsyncCompletedEventArgs is enough
                 // and Results is not passed on. Only Error, Cancelled and UserState reach the
                 // handler.
-                this.bq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_CreateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -127,10 +127,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Create1OperationCompleted(object arg)
         {
-            if (this.br != null)
+            if (this.EWS_Folder_Create1CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_Create1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -156,10 +156,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_DeleteOperationCompleted(object arg)
         {
-            if (this.bs != null)
+            if (this.EWS_Folder_DeleteCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_DeleteCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -185,10 +185,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_UpdateOperationCompleted(object arg)
         {
-            if (this.bt != null)
+            if (this.EWS_Folder_UpdateCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_UpdateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -221,10 +221,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_GetOperationCompleted(object arg)
         {
-            if (this.bu != null)
+            if (this.EWS_Folder_GetCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bu(this, new EWS_Folder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_GetCompletedHandlers(this, new EWS_Folder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -263,10 +263,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get1OperationCompleted(object arg)
         {
-            if (this.bv != null)
+            if (this.EWS_Folder_Get1CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bv(this, new EWS_Folder_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_Get1CompletedHandlers(this, new EWS_Folder_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -300,10 +300,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get2OperationCompleted(object arg)
         {
-            if (this.bw != null)
+            if (this.EWS_Folder_Get2CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bw(this, new EWS_Folder_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_Get2CompletedHandlers(this, new EWS_Folder_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -332,10 +332,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_Get3OperationCompleted(object arg)
         {
-            if (this.bx != null)
+            if (this.EWS_Folder_Get3CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bx(this, new EWS_Folder_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_Get3CompletedHandlers(this, new EWS_Folder_Get3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -367,10 +367,10 @@ namespace MelneTec.mws
 
         private void OnEWS_Folder_FindOperationCompleted(object arg)
         {
-            if (this.bz != null)
+            if (this.EWS_Folder_FindCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.bz(this, new EWS_Folder_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Folder_FindCompletedHandlers(this, new EWS_Folder_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,10 +398,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_NewOperationCompleted(object arg)
         {
-            if (this.ca != null)
+            if (this.PS_Session_NewCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.ca(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Session_NewCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,10 +432,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_New1OperationCompleted(object arg)
         {
-            if (this.cb != null)
+            if (this.PS_Session_New1CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.cb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Session_New1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,10 +464,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_GetNameOperationCompleted(object arg)
         {
-            if (this.cc != null)
+            if (this.PS_Session_GetNameCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.cc(this, new PS_Session_GetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Session_GetNameCompletedHandlers(this, new PS_Session_GetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -495,10 +495,10 @@ namespace MelneTec.mws
 
         private void OnPS_Session_CloseOperationCompleted(object arg)
         {
-            if (this.cd != null)
+            if (this.PS_Session_CloseCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Session_CloseCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -527,10 +527,10 @@ namespace MelneTec.mws
 
         private void OnPS_Mailbox_CreateOperationCompleted(object arg)
         {
-            if (this.ce != null)
+            if (this.PS_Mailbox_CreateCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Mailbox_CreateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,10 +560,10 @@ namespace MelneTec.mws
 
         private void OnPS_Mailbox_SetOperationCompleted(object arg)
         {
-            if (this.cf != null)
+            if (this.PS_Mailbox_SetCompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Mailbox_SetCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -595,10 +595,10 @@ namespace MelneTec.mws
 
         private void OnPS_Mailbox_Set1OperationCompleted(object arg)
         {
-            if (this.cg != null)
+            if (this.PS_Mailbox_Set1CompletedHandlers != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PS_Mailbox_Set1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -54,13 +54,13 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_GetOperationCompleted(object arg) {
-            // If ak is null when the call finishes, the result and any error are dropped with
-            // nothing reported.
-            if ((this.ak != null)) {
+            // If EWS_Email_GetCompletedHandlers is null when the call finishes, the result and any
+            // error are dropped with nothing reported.
+            if ((this.EWS_Email_GetCompletedHandlers != null)) {
                 // arg is always an InvokeCompletedEventArgs here, because the only code given this
                 // callback is the InvokeAsync call above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new EWS_Email_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_GetCompletedHandlers(this, new EWS_Email_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,11 +100,11 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Get1OperationCompleted(object arg) {
-            // The multi-ID call reports through al, which is separate from the single-ID one. A
-            // handler set for one does not see the other's completions.
-            if ((this.al != null)) {
+            // The multi-ID call reports through EWS_Email_Get1CompletedHandlers, which is separate
+            // from the single-ID one. A handler set for one does not see the other's completions.
+            if ((this.EWS_Email_Get1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new EWS_Email_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Get1CompletedHandlers(this, new EWS_Email_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_FindOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.EWS_Email_FindCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new EWS_Email_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_FindCompletedHandlers(this, new EWS_Email_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Find1OperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.EWS_Email_Find1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new EWS_Email_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Find1CompletedHandlers(this, new EWS_Email_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Find2OperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.EWS_Email_Find2CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new EWS_Email_Find2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Find2CompletedHandlers(this, new EWS_Email_Find2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Find3OperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.EWS_Email_Find3CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new EWS_Email_Find3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Find3CompletedHandlers(this, new EWS_Email_Find3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Find4OperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.EWS_Email_Find4CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new EWS_Email_Find4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Find4CompletedHandlers(this, new EWS_Email_Find4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Find5OperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.EWS_Email_Find5CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new EWS_Email_Find5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Find5CompletedHandlers(this, new EWS_Email_Find5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_SelectOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.EWS_Email_SelectCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new EWS_Email_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_SelectCompletedHandlers(this, new EWS_Email_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +384,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Server_GetCurrentOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.EWS_Server_GetCurrentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new EWS_Server_GetCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Server_GetCurrentCompletedHandlers(this, new EWS_Server_GetCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_GetUrlByIdOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.EWS_Email_GetUrlByIdCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new EWS_Email_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_GetUrlByIdCompletedHandlers(this, new EWS_Email_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace MelneTec.mws {
         /// and Cancelled are the only outcome a handler can read.
         /// </summary>
         private void OnEWS_Email_CreateOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.EWS_Email_CreateCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_CreateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_Create1OperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.EWS_Email_Create1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_Create1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_CreateDraftMessageOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.EWS_Email_CreateDraftMessageCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new EWS_Email_CreateDraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_CreateDraftMessageCompletedHandlers(this, new EWS_Email_CreateDraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,11 +574,11 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Email_DeleteOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.EWS_Email_DeleteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with the other void operations, the only outcome a handler receives is Error,
                 // Cancelled and the userState it passed in.
-                this.az(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Email_DeleteCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

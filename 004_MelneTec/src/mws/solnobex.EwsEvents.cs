@@ -9,14 +9,14 @@ namespace MelneTec.mws {
                 // Delegate combination puts the new handler at the end of the list. Adding the
                 // same handler twice means it runs twice per completion, and it takes two removals
                 // to clear it. Adding null leaves the list unchanged.
-                this.ar += value;
+                this.EWS_Email_Find5CompletedHandlers += value;
             }
             // Removal drops only the last matching handler. Removing a handler that was never
             // added does nothing and throws nothing.
             remove {
                 // The subtraction must target the same field as the add above. Otherwise the
                 // handler stays subscribed after removal.
-                this.ar -= value;
+                this.EWS_Email_Find5CompletedHandlers -= value;
             }
         }
         
@@ -24,11 +24,11 @@ namespace MelneTec.mws {
         public event EWS_Email_SelectCompletedEventHandler EWS_Email_SelectCompleted {
             add {
                 // Handlers here only get completions from the select call. Results from
-                // EWS_Email_Find5 go only to the handlers in ar.
-                this.at += value;
+                // EWS_Email_Find5 go only to the handlers in EWS_Email_Find5CompletedHandlers.
+                this.EWS_Email_SelectCompletedHandlers += value;
             }
             remove {
-                this.at -= value;
+                this.EWS_Email_SelectCompletedHandlers -= value;
             }
         }
         
@@ -37,20 +37,20 @@ namespace MelneTec.mws {
             add {
                 // The add and remove accessors take no lock. Subscribers that change handlers from
                 // more than one thread must coordinate among themselves.
-                this.au += value;
+                this.EWS_Server_GetCurrentCompletedHandlers += value;
             }
             remove {
-                this.au -= value;
+                this.EWS_Server_GetCurrentCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Email_GetUrlByIdCompletedEventHandler EWS_Email_GetUrlByIdCompleted {
             add {
-                this.av += value;
+                this.EWS_Email_GetUrlByIdCompletedHandlers += value;
             }
             remove {
-                this.av -= value;
+                this.EWS_Email_GetUrlByIdCompletedHandlers -= value;
             }
         }
         
@@ -59,150 +59,150 @@ namespace MelneTec.mws {
             add {
                 // The Create and Create1 completions use separate fields, so a handler on one is
                 // never told when the other finishes.
-                this.aw += value;
+                this.EWS_Email_CreateCompletedHandlers += value;
             }
             remove {
-                this.aw -= value;
+                this.EWS_Email_CreateCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Email_Create1CompletedEventHandler EWS_Email_Create1Completed {
             add {
-                this.ax += value;
+                this.EWS_Email_Create1CompletedHandlers += value;
             }
             remove {
-                this.ax -= value;
+                this.EWS_Email_Create1CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Email_CreateDraftMessageCompletedEventHandler EWS_Email_CreateDraftMessageCompleted {
             add {
-                this.ay += value;
+                this.EWS_Email_CreateDraftMessageCompletedHandlers += value;
             }
             remove {
-                this.ay -= value;
+                this.EWS_Email_CreateDraftMessageCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Email_DeleteCompletedEventHandler EWS_Email_DeleteCompleted {
             add {
-                this.az += value;
+                this.EWS_Email_DeleteCompletedHandlers += value;
             }
             remove {
-                this.az -= value;
+                this.EWS_Email_DeleteCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_CreateCompletedEventHandler EWS_Appointment_CreateCompleted {
             add {
-                this.ba += value;
+                this.EWS_Appointment_CreateCompletedHandlers += value;
             }
             remove {
-                this.ba -= value;
+                this.EWS_Appointment_CreateCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_Create1CompletedEventHandler EWS_Appointment_Create1Completed {
             add {
-                this.bb += value;
+                this.EWS_Appointment_Create1CompletedHandlers += value;
             }
             remove {
-                this.bb -= value;
+                this.EWS_Appointment_Create1CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_OpenCompletedEventHandler EWS_Appointment_OpenCompleted {
             add {
-                this.bc += value;
+                this.EWS_Appointment_OpenCompletedHandlers += value;
             }
             remove {
-                this.bc -= value;
+                this.EWS_Appointment_OpenCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_DeleteCompletedEventHandler EWS_Appointment_DeleteCompleted {
             add {
-                this.bd += value;
+                this.EWS_Appointment_DeleteCompletedHandlers += value;
             }
             remove {
-                this.bd -= value;
+                this.EWS_Appointment_DeleteCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_Delete1CompletedEventHandler EWS_Appointment_Delete1Completed {
             add {
-                this.be += value;
+                this.EWS_Appointment_Delete1CompletedHandlers += value;
             }
             remove {
-                this.be -= value;
+                this.EWS_Appointment_Delete1CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_FindCompletedEventHandler EWS_Appointment_FindCompleted {
             add {
-                this.bf += value;
+                this.EWS_Appointment_FindCompletedHandlers += value;
             }
             remove {
-                this.bf -= value;
+                this.EWS_Appointment_FindCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_Find1CompletedEventHandler EWS_Appointment_Find1Completed {
             add {
-                this.bg += value;
+                this.EWS_Appointment_Find1CompletedHandlers += value;
             }
             remove {
-                this.bg -= value;
+                this.EWS_Appointment_Find1CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_SelectCompletedEventHandler EWS_Appointment_SelectCompleted {
             add {
-                this.bh += value;
+                this.EWS_Appointment_SelectCompletedHandlers += value;
             }
             remove {
-                this.bh -= value;
+                this.EWS_Appointment_SelectCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Appointment_GetUrlByIdCompletedEventHandler EWS_Appointment_GetUrlByIdCompleted {
             add {
-                this.bi += value;
+                this.EWS_Appointment_GetUrlByIdCompletedHandlers += value;
             }
             remove {
-                this.bi -= value;
+                this.EWS_Appointment_GetUrlByIdCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_CreateCompletedEventHandler EWS_Contact_CreateCompleted {
             add {
-                this.bj += value;
+                this.EWS_Contact_CreateCompletedHandlers += value;
             }
             remove {
-                this.bj -= value;
+                this.EWS_Contact_CreateCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_UpdateCompletedEventHandler EWS_Contact_UpdateCompleted {
             add {
-                this.bk += value;
+                this.EWS_Contact_UpdateCompletedHandlers += value;
             }
             remove {
-                this.bk -= value;
+                this.EWS_Contact_UpdateCompletedHandlers -= value;
             }
         }
         
@@ -211,50 +211,50 @@ namespace MelneTec.mws {
             add {
                 // Removing a contact handler from this event leaves any copy of it added to
                 // Contact_Get or Contact_Update still subscribed.
-                this.bl += value;
+                this.EWS_Contact_DeleteCompletedHandlers += value;
             }
             remove {
-                this.bl -= value;
+                this.EWS_Contact_DeleteCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_GetCompletedEventHandler EWS_Contact_GetCompleted {
             add {
-                this.bm += value;
+                this.EWS_Contact_GetCompletedHandlers += value;
             }
             remove {
-                this.bm -= value;
+                this.EWS_Contact_GetCompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_Get1CompletedEventHandler EWS_Contact_Get1Completed {
             add {
-                this.bn += value;
+                this.EWS_Contact_Get1CompletedHandlers += value;
             }
             remove {
-                this.bn -= value;
+                this.EWS_Contact_Get1CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_Get2CompletedEventHandler EWS_Contact_Get2Completed {
             add {
-                this.bo += value;
+                this.EWS_Contact_Get2CompletedHandlers += value;
             }
             remove {
-                this.bo -= value;
+                this.EWS_Contact_Get2CompletedHandlers -= value;
             }
         }
         
         /// <remarks/>
         public event EWS_Contact_Get3CompletedEventHandler EWS_Contact_Get3Completed {
             add {
-                this.bp += value;
+                this.EWS_Contact_Get3CompletedHandlers += value;
             }
             remove {
-                this.bp -= value;
+                this.EWS_Contact_Get3CompletedHandlers -= value;
             }
         }
         
@@ -262,10 +262,10 @@ namespace MelneTec.mws {
         public event EWS_Folder_CreateCompletedEventHandler EWS_Folder_CreateCompleted {
             add {
                 // This event follows the same pattern: one field per event and combine-on-add.
-                this.bq += value;
+                this.EWS_Folder_CreateCompletedHandlers += value;
             }
             remove {
-                this.bq -= value;
+                this.EWS_Folder_CreateCompletedHandlers -= value;
             }
         }
     }

@@ -41,9 +41,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_CreateOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.EWS_Appointment_CreateCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_CreateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +77,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Create1OperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.EWS_Appointment_Create1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_Create1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_OpenOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.EWS_Appointment_OpenCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_OpenCompletedHandlers(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_DeleteOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.EWS_Appointment_DeleteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_DeleteCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Delete1OperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.EWS_Appointment_Delete1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_Delete1CompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_FindOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.EWS_Appointment_FindCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new EWS_Appointment_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_FindCompletedHandlers(this, new EWS_Appointment_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_Find1OperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.EWS_Appointment_Find1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new EWS_Appointment_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_Find1CompletedHandlers(this, new EWS_Appointment_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_SelectOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.EWS_Appointment_SelectCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new EWS_Appointment_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_SelectCompletedHandlers(this, new EWS_Appointment_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Appointment_GetUrlByIdOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.EWS_Appointment_GetUrlByIdCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new EWS_Appointment_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_GetUrlByIdCompletedHandlers(this, new EWS_Appointment_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_CreateOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.EWS_Contact_CreateCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_CreateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_UpdateOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.EWS_Contact_UpdateCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_UpdateCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_DeleteOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.EWS_Contact_DeleteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_DeleteCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_GetOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.EWS_Contact_GetCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new EWS_Contact_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_GetCompletedHandlers(this, new EWS_Contact_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_Get1OperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.EWS_Contact_Get1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new EWS_Contact_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_Get1CompletedHandlers(this, new EWS_Contact_Get1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace MelneTec.mws {
         }
         
         private void OnEWS_Contact_Get2OperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.EWS_Contact_Get2CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new EWS_Contact_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Contact_Get2CompletedHandlers(this, new EWS_Contact_Get2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
