@@ -380,10 +380,10 @@ namespace LiveWebService.DORBETRA
                 }                    
 
                 {
-                    Collection<PSObject> result_;
+                    Collection<PSObject> results;
                     try
                     {
-                        result_ = this.powershell.Invoke();
+                        results = this.powershell.Invoke();
                     }
                     finally
                     {
@@ -394,7 +394,7 @@ namespace LiveWebService.DORBETRA
                         }
                     }
 
-                    return result_;
+                    return results;
                 }
             }
         }
@@ -414,8 +414,8 @@ namespace LiveWebService.DORBETRA
                 this.runspace.ThreadOptions = PSThreadOptions.UseCurrentThread;
                 this.runspace.Open();
 
-                RunspaceInvoke tmp = new RunspaceInvoke(runspace);
-                tmp.Invoke("Set-ExecutionPolicy RemoteSigned");
+                RunspaceInvoke runspaceInvoke = new RunspaceInvoke(runspace);
+                runspaceInvoke.Invoke("Set-ExecutionPolicy RemoteSigned");
             }
             else
             {
@@ -439,7 +439,7 @@ namespace LiveWebService.DORBETRA
                 this.powershell.Runspace = this.runspace;
 
 
-                this.powershell.Streams.Error.DataAdded += powersell_Error_Caused;
+                this.powershell.Streams.Error.DataAdded += powershell_Error_Caused;
                 this.powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
             }
             else if (this.powershell.Runspace != this.runspace)
@@ -452,7 +452,7 @@ namespace LiveWebService.DORBETRA
         {
         }
 
-        void powersell_Error_Caused(object sender, DataAddedEventArgs e)
+        void powershell_Error_Caused(object sender, DataAddedEventArgs e)
         {
 
 
@@ -479,19 +479,19 @@ namespace LiveWebService.DORBETRA
                 this.powershell.Commands.Clear();
                 this.powershell.Commands.AddScript("get-pssession");
 
-                Collection<PSSession> currentSession = this.powershell.Invoke<PSSession>();
+                Collection<PSSession> sessions = this.powershell.Invoke<PSSession>();
 
-                foreach (PSSession session in currentSession)
+                foreach (PSSession session in sessions)
                 {
                     if (session.Availability == RunspaceAvailability.None)
                     {
                         this.powershell.Commands.Clear();
                         this.powershell.Commands.AddScript("remove-pssession -ID " + session.Id);
 
-                        var removeResult = this.powershell.Invoke();
+                        this.powershell.Invoke();
                     }
                 }
-                if (currentSession.Count(s => s.Availability != RunspaceAvailability.None) == 0)
+                if (sessions.Count(s => s.Availability != RunspaceAvailability.None) == 0)
                 {
                     this.CreateSession();
                 }
@@ -556,11 +556,11 @@ namespace LiveWebService.DORBETRA
                                (settingsXML.Root.Descendants("command"))
                            where le.Parent.Name == "PS_Session_New"
                            select le;
-            string command_;
+            string currentCommand;
             foreach (var command in commands)
             {
-                command_ = command.Value.Replace("%adminname%", Escape(this.adminname)).Replace("%adminpwd%", Escape(this.adminpwd)).Replace("%sessionName%", Escape(this.sessionName));
-                this.powershell.Commands.AddScript(command_);
+                currentCommand = command.Value.Replace("%adminname%", Escape(this.adminname)).Replace("%adminpwd%", Escape(this.adminpwd)).Replace("%sessionName%", Escape(this.sessionName));
+                this.powershell.Commands.AddScript(currentCommand);
             }
 
             this.powershell.Commands.AddScript("import-pssession $rs");

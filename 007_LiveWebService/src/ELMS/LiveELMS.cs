@@ -189,19 +189,19 @@ namespace LiveWebService.ELMS
             WebResponse connectResponse = connectRequest.GetResponse();
 
             //parse query of retrieved url to get desired values
-            System.Collections.Specialized.NameValueCollection s =
+            System.Collections.Specialized.NameValueCollection query =
                 System.Web.HttpUtility.ParseQueryString(
                     connectResponse.ResponseUri.Query.TrimStart("?".ToCharArray()));
             connectResponse.Close();
 
             //check if they are exist
-            if (!String.IsNullOrEmpty(s["token"]) && !String.IsNullOrEmpty(s["return_url"]))
+            if (!String.IsNullOrEmpty(query["token"]) && !String.IsNullOrEmpty(query["return_url"]))
             {
                 // Both values are taken only when both are present and non-empty. They come from
                 // the query of the final response URI, so a redirect answered by the login page
                 // supplies them. Otherwise both keep their old values.
-                _returnUrl = s["return_url"];
-                Token = s["token"];
+                _returnUrl = query["return_url"];
+                Token = query["token"];
             }
         }
 

@@ -55,8 +55,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void CreateNewLiveMailbox(string name, string emailAddress, int forceChangePassword, string password, string displayName, string firstName, string lastName)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Create" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Create" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%password%", Escape(password)).Replace("%name%", Escape(name)).Replace(
                     "%emailAddress%", Escape(emailAddress)).Replace("%forceChangePassword%", forceChangePassword.ToString()).Replace(
@@ -70,8 +70,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void SetMailboxParameters(string emailAddress, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Set" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Set" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -87,8 +87,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void CreateNewGroup(string name, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Create" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Create" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%name%", Escape(name)).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -104,8 +104,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void AddMemberToGroup(string groupName, string emailAddress, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_AddMember" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_AddMember" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%emailAddress%", Escape(emailAddress)).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -116,8 +116,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void CreateDynamicGroup(string groupName, string recipients, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Create" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Create" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%recipients%", recipients).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -128,8 +128,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void SetGroupParameters(string groupName, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Set" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Group_Set" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -140,8 +140,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void SetDynamicGroupParameters(string groupName, string parameters)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Set" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_DGroup_Set" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%groupName%", Escape(groupName)).Replace("%parameters%", parameters);
                 commands.Add(command);
@@ -153,8 +153,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void SetMailboxAlias(string LiveID, string Emails, bool useExisting)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Alias" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_Alias" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%NewEmails%", Emails);
                 commands.Add(command);
@@ -165,8 +165,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void ResetPassword(string LiveID, string password, bool forceChangePwd)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_ResetPassword" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Mailbox_ResetPassword" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%LiveID%", Escape(LiveID)).Replace("%password%", Escape(password)).Replace("%resetpassword%", forceChangePwd ? "1" : "0");
                 commands.Add(command);
@@ -177,8 +177,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void ImpersonateUser(string user, string name)
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_User_Impersonate" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_User_Impersonate" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value.Replace("%user%", Escape(user)).Replace("%name%", Escape(name));
                 commands.Add(command);
@@ -193,11 +193,11 @@ namespace LiveWebService.ExchangePowerShellWrapper
             lock (LockObject)
             {
                 results = ExecuteCommand(new string[] { command });
-                int num = 0;
-                foreach (PSObject pSObject in results)
+                int resultNumber = 0;
+                foreach (PSObject result in results)
                 {
-                    sb.Append("# " + ++num + "; ");
-                    foreach (PSMemberInfo memberInfo in pSObject.Members)
+                    sb.Append("# " + ++resultNumber + "; ");
+                    foreach (PSMemberInfo memberInfo in result.Members)
                     {
                         if (memberInfo.MemberType == PSMemberTypes.NoteProperty || memberInfo.MemberType == PSMemberTypes.Property)
                         {
@@ -218,12 +218,12 @@ namespace LiveWebService.ExchangePowerShellWrapper
             lock (LockObject)
             {
                 results = ExecuteCommand(command.ToArray());
-                int num = 0;
-                foreach (PSObject pSObject in results)
+                int resultNumber = 0;
+                foreach (PSObject result in results)
                 {
                     sb.AppendLine();
-                    sb.Append("# " + ++num + "; ");
-                    foreach (PSMemberInfo memberInfo in pSObject.Members)
+                    sb.Append("# " + ++resultNumber + "; ");
+                    foreach (PSMemberInfo memberInfo in result.Members)
                     {
                         if ((memberInfo.MemberType & PSMemberTypes.Methods) == 0)
                             sb.Append(memberInfo.Name + ": " + memberInfo.Value + "; ");
@@ -236,8 +236,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
         public void CloseSession()
         {
             ICollection<string> commands = new Collection<string>();
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Session_Close" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Session_Close" select le;
+            foreach (XElement el in commandElements)
             {
                 string command = el.Value;
                 commands.Add(command);
@@ -276,8 +276,8 @@ namespace LiveWebService.ExchangePowerShellWrapper
             {
                 CheckSession();
                 powershell.Commands.Clear();
-                foreach (var com in commands)
-                    powershell.Commands.AddScript(com);
+                foreach (var command in commands)
+                    powershell.Commands.AddScript(command);
                 ICollection<PSObject> results = new Collection<PSObject>();
                 try
                 {
@@ -321,7 +321,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             {
                 powershell = PowerShell.Create();
                 powershell.Runspace = runspace;
-                powershell.Streams.Error.DataAdded += new EventHandler<System.Management.Automation.DataAddedEventArgs>(powersell_Error_Caused);
+                powershell.Streams.Error.DataAdded += new EventHandler<System.Management.Automation.DataAddedEventArgs>(powershell_Error_Caused);
                 powershell.InvocationStateChanged += new EventHandler<PSInvocationStateChangedEventArgs>(powershell_InvocationStateChanged);
             }
             else
@@ -334,7 +334,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
         }
         
 
-        private void powersell_Error_Caused(object sender, System.Management.Automation.DataAddedEventArgs e)
+        private void powershell_Error_Caused(object sender, System.Management.Automation.DataAddedEventArgs e)
         {
 
             if ((sender as PSDataCollection<ErrorRecord>)[e.Index].Exception.Message.Contains("The WS-Management service cannot process the request. This user is allowed a maximum number of 3 concurrent shells"))
@@ -352,7 +352,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             // wait 100ms unless command finish executing
             // If powershell exception happend after last successful get-pssession - for example
             // was canceled operation. For solving problem - we need to make get-pssession immediately
-            bool bIsCheckSucceessfull = false;
+            bool isCheckSuccessful = false;
 
             try
             {
@@ -361,44 +361,44 @@ namespace LiveWebService.ExchangePowerShellWrapper
 
                 powershell.Commands.Clear();
                 powershell.Commands.AddScript("get-pssession");
-                Collection<PSSession> results = powershell.Invoke<PSSession>();
+                Collection<PSSession> sessions = powershell.Invoke<PSSession>();
 
-                foreach (PSSession pss in results)
+                foreach (PSSession session in sessions)
                 {
-                    if (pss.Availability == RunspaceAvailability.None)
+                    if (session.Availability == RunspaceAvailability.None)
                     {
                         powershell.Commands.Clear();
-                        powershell.Commands.AddScript("remove-pssession -ID " + pss.Id);
+                        powershell.Commands.AddScript("remove-pssession -ID " + session.Id);
                         powershell.Invoke();
                     }
                 }
 
-                if (results.Count(pss => pss.Availability != RunspaceAvailability.None) == 0)
+                if (sessions.Count(session => session.Availability != RunspaceAvailability.None) == 0)
                     CreateSession();
 
-                bIsCheckSucceessfull = true;
+                isCheckSuccessful = true;
             }
             catch (Exception e)
             {
-                StreamWriter sw = File.AppendText("D:\\Users\\svcuser\\errors.txt");
+                StreamWriter errorLog = File.AppendText("D:\\Users\\svcuser\\errors.txt");
                 try
                 {
-                    sw.WriteLine("<------------------->");
-                    sw.WriteLine(DateTime.Now + " error happens. Again.");
-                    sw.WriteLine(e.Message);
-                    sw.WriteLine(e.StackTrace);
-                    sw.WriteLine(e.Source);
-                    sw.WriteLine("Runspace state: " + runspace.RunspaceStateInfo.State);
-                    sw.WriteLine("PowerShell state: " + powershell.InvocationStateInfo.State);
+                    errorLog.WriteLine("<------------------->");
+                    errorLog.WriteLine(DateTime.Now + " error happens. Again.");
+                    errorLog.WriteLine(e.Message);
+                    errorLog.WriteLine(e.StackTrace);
+                    errorLog.WriteLine(e.Source);
+                    errorLog.WriteLine("Runspace state: " + runspace.RunspaceStateInfo.State);
+                    errorLog.WriteLine("PowerShell state: " + powershell.InvocationStateInfo.State);
                 }
                 catch
                 {
                 }
                 finally
                 {
-                    sw.Flush();
-                    sw.Close();
-                    sw = null;
+                    errorLog.Flush();
+                    errorLog.Close();
+                    errorLog = null;
                 }
 
                 // if operation is not available - close previous connection and create new
@@ -419,7 +419,7 @@ namespace LiveWebService.ExchangePowerShellWrapper
             finally
             {
                 // Try again
-                if (!bIsCheckSucceessfull)
+                if (!isCheckSuccessful)
                 {
                     // try to connect for three times
                     // if not connected, wait 1 minute befor next try
@@ -453,14 +453,14 @@ namespace LiveWebService.ExchangePowerShellWrapper
         {
             SetExecutionPolicy();
             settingsXML = XDocument.Load(pathtoconfig + "\\ps_commands.xml");
-            var com = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Session_New" select le;
-            foreach (XElement el in com)
+            var commandElements = from le in settingsXML.Root.Descendants("command") where le.Parent.Name == "PS_Session_New" select le;
+            foreach (XElement el in commandElements)
             {
-                string commands = el.Value.Replace("%adminname%", Escape(adminname)).Replace("%adminpwd%", Escape(adminpwd)).Replace("%sessionName%", Escape(sessionName));
-                powershell.Commands.AddScript(commands);
+                string command = el.Value.Replace("%adminname%", Escape(adminname)).Replace("%adminpwd%", Escape(adminpwd)).Replace("%sessionName%", Escape(sessionName));
+                powershell.Commands.AddScript(command);
             }
             powershell.Commands.AddScript("import-pssession $rs");
-            ICollection<PSObject> results = powershell.Invoke();
+            powershell.Invoke();
         }
     }
 }
