@@ -31,13 +31,13 @@ namespace LiveWebServiceAdmin
                 foreach (string FullUser in FullUsers)
                 {
                     //split to have user only
-                    string User = FullUser.Split('\\')[1];
+                    string serviceUser = FullUser.Split('\\')[1];
                     //check if exists
-                    DirectoryInfo outDir = new DirectoryInfo(LiveWebServiceAdmin.Classes.Config.pathtoconfigdir + "\\" + User);
-                    if (outDir.Exists)
-                        lbServiceUsers.Items.Add(User);
+                    DirectoryInfo userConfigDir = new DirectoryInfo(LiveWebServiceAdmin.Classes.Config.pathtoconfigdir + "\\" + serviceUser);
+                    if (userConfigDir.Exists)
+                        lbServiceUsers.Items.Add(serviceUser);
                     else 
-                        lbServiceUsers.Items.Add(new ListItem(User + " (user without config directory)", User));
+                        lbServiceUsers.Items.Add(new ListItem(serviceUser + " (user without config directory)", serviceUser));
                 }
                 
             }
@@ -68,18 +68,18 @@ namespace LiveWebServiceAdmin
                     string selecteduser = lbServiceUsers.SelectedItem.Value;
 
                     //get Users list
-                    DirectoryEntry de = new DirectoryEntry("WinNT://" + Environment.MachineName + ",computer");
+                    DirectoryEntry localDirectory = new DirectoryEntry("WinNT://" + Environment.MachineName + ",computer");
 
                     //Use the Find method and specify the search type
-                    DirectoryEntry User = de.Children.Find(selecteduser, "user");
+                    DirectoryEntry userEntry = localDirectory.Children.Find(selecteduser, "user");
 
                     //Delete the user from the Users
-                    de.Children.Remove(User);
+                    localDirectory.Children.Remove(userEntry);
 
                     //remove user config folder on disk
-                    DirectoryInfo outDir = new DirectoryInfo(LiveWebServiceAdmin.Classes.Config.pathtoconfigdir + "\\" + selecteduser);
-                    if (outDir.Exists)
-                        outDir.Delete(true);
+                    DirectoryInfo userConfigDir = new DirectoryInfo(LiveWebServiceAdmin.Classes.Config.pathtoconfigdir + "\\" + selecteduser);
+                    if (userConfigDir.Exists)
+                        userConfigDir.Delete(true);
                     Page.Response.Redirect(Page.Request.RawUrl);
                 }
                 catch (Exception ex)

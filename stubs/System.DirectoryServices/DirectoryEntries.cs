@@ -14,13 +14,13 @@ namespace System.DirectoryServices
             lock (DirectoryEntry.sync) found = DirectoryEntry.FindElement(name, schemaClassName);
             if (found == null)
                 throw new COMException("The " + schemaClassName + " name could not be found.", unchecked((int)0x800708AD));
-            return new DirectoryEntry((object)found);
+            return new DirectoryEntry(found);
         }
 
         /// <summary>A new entry, stored by its CommitChanges.</summary>
         public DirectoryEntry Add(string name, string schemaClassName)
         {
-            return new DirectoryEntry((object)new XElement(schemaClassName, new XAttribute("name", name)));
+            return new DirectoryEntry(new XElement(schemaClassName, new XAttribute("name", name)));
         }
 
         public void Remove(DirectoryEntry entry)

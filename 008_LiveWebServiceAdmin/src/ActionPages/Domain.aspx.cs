@@ -136,7 +136,7 @@ namespace LiveWebServiceAdmin.ActionPages
                     }
 
                 }
-                catch (Exception ee) { throw new Exception(ee.Message); }
+                catch (Exception ex) { throw new Exception(ex.Message); }
                 finally
                 {
                     if (dorbetra != null) dorbetra.CloseSession();
@@ -148,9 +148,9 @@ namespace LiveWebServiceAdmin.ActionPages
                     _XMLSettingsWorker.EditAccounts(organization, siteID, accID, acc);
                 IsCompleted.Value = "true";
             }
-            catch (Exception ee)
+            catch (Exception ex)
             {
-                lblErrorTextNewAccount.Text = ee.Message;
+                lblErrorTextNewAccount.Text = ex.Message;
             }
 
         }

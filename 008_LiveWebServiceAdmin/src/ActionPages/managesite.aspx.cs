@@ -66,9 +66,9 @@ namespace LiveWebServiceAdmin.ActionPages
 
                 IsCompleted.Value = "true";
             }
-            catch (Exception ee)
+            catch (Exception ex)
             {
-                lblErrorTextNeSiteID.Text = ee.Message;
+                lblErrorTextNeSiteID.Text = ex.Message;
             }
         }
     }

@@ -47,7 +47,7 @@ namespace LiveWebServiceAdmin.ActionPages
         {
             try
             {
-                string un = string.Empty;
+                string login = string.Empty;
                 string domain = string.Empty;
                 string pwd = string.Empty;
                 //username, domain, password from imperson
@@ -55,7 +55,7 @@ namespace LiveWebServiceAdmin.ActionPages
                 {
 
                     var data = Authorization.DecryptString(Session["userData"].ToString()).Split(new char[] { ';' });
-                    un = data[0];
+                    login = data[0];
                     domain = string.IsNullOrEmpty(data[1]) ? Environment.MachineName : data[1];
                     pwd = data[2];
                     //name, domain, password for local impersonification
@@ -64,7 +64,7 @@ namespace LiveWebServiceAdmin.ActionPages
                 {
                     throw new Exception("Error on impersonation.");
                 }
-                using (Impersonator imp = new Impersonator(un, domain, pwd))
+                using (Impersonator imp = new Impersonator(login, domain, pwd))
                 {
                     #region Business logic
                     try
@@ -77,13 +77,13 @@ namespace LiveWebServiceAdmin.ActionPages
                                 var newuser = tbNewLogin.Text;
                                 var pass = tbPass1.Text;
 
-                                DirectoryEntry entry = new DirectoryEntry("WinNT://" + Environment.MachineName + ",computer");
-                                DirectoryEntry newUser = entry.Children.Find(olduser, "user");
+                                DirectoryEntry localDirectory = new DirectoryEntry("WinNT://" + Environment.MachineName + ",computer");
+                                DirectoryEntry userEntry = localDirectory.Children.Find(olduser, "user");
                                 if (olduser.ToLower() != newuser.ToLower())
                                 {
-                                    newUser.Rename(newuser);
+                                    userEntry.Rename(newuser);
                                     XMLSettingsWorker xsw = new XMLSettingsWorker(olduser);
-                                    xsw.ReanmeUser(newuser);
+                                    xsw.RenameUser(newuser);
 
                                     DirectoryInfo dinfo = new DirectoryInfo(Config.pathtoconfigdir + @"\" + olduser);
                                     DirectorySecurity dsecurity = dinfo.GetAccessControl();
@@ -94,9 +94,9 @@ namespace LiveWebServiceAdmin.ActionPages
                                 }
                                 if (!string.IsNullOrEmpty(tbPass1.Text))
                                 {
-                                    newUser.Invoke("SetPassword", new object[] { pass });
+                                    userEntry.Invoke("SetPassword", new object[] { pass });
                                 }
-                                newUser.CommitChanges();
+                                userEntry.CommitChanges();
                             }
                             else
                             {
@@ -111,7 +111,7 @@ namespace LiveWebServiceAdmin.ActionPages
                                 newUser.CommitChanges();
 
                                 DirectoryEntry grp = localDirectory.Children.Find(Config.userGroupName, "group");
-                                if (grp != null) { grp.Invoke("Add", new object[] { newUser.Path.ToString() }); }
+                                if (grp != null) { grp.Invoke("Add", new object[] { newUser.Path }); }
                                 else
                                 {
                                     lblErrorTextNewUser.Text = "Local group " + Config.userGroupName + " doesn't exist.";
@@ -124,17 +124,17 @@ namespace LiveWebServiceAdmin.ActionPages
                             IsCompleted.Value = "true";
                         }
                     }
-                    catch (Exception eee)
+                    catch (Exception ex)
                     {
-                        throw new Exception(eee.Message, eee);
+                        throw new Exception(ex.Message, ex);
                     }
                     #endregion
 
                 }
             }
-            catch (Exception ee)
+            catch (Exception ex)
             {
-                lblErrorTextNewUser.Text = ee.Message;
+                lblErrorTextNewUser.Text = ex.Message;
             }
         }
     }

@@ -55,12 +55,12 @@ namespace LiveWebServiceAdmin.Classes
             return path;
         }
 
-        public void ReanmeUser(string newusename)
+        public void RenameUser(string newusername)
         {
-            IEnumerable<XElement> org = _doc.Root.Elements("organization");
-            foreach (var p in org)
+            IEnumerable<XElement> organizations = _doc.Root.Elements("organization");
+            foreach (var organization in organizations)
             {
-                p.Attribute("login").Value = Environment.MachineName + "\\" + newusename;
+                organization.Attribute("login").Value = Environment.MachineName + "\\" + newusername;
             }
 
             _doc.Save(_pathtouserconfigfile);
@@ -176,9 +176,9 @@ namespace LiveWebServiceAdmin.Classes
         {
             XElement element = _doc.Descendants("organization").Single(le => le.Attribute("value").Value.ToLower() == orgname.ToLower());
             IEnumerable<string> pathstodelfiles = element.Descendants("siteid").Select(le => le.Attribute("path").Value);
-            foreach (var pathstodelfile in pathstodelfiles)
+            foreach (var pathtodelfile in pathstodelfiles)
             {
-                File.Delete(pathstodelfile);
+                File.Delete(pathtodelfile);
             }
             element.Remove();
             _doc.Save(_pathtouserconfigfile);
@@ -228,8 +228,7 @@ namespace LiveWebServiceAdmin.Classes
             {
                 try
                 {
-                    X509Certificate cert = new X509Certificate(siteid.certfile, siteid.pwd);
-                    cert = null;
+                    new X509Certificate(siteid.certfile, siteid.pwd);
                 }
                 catch
                 {
@@ -272,8 +271,7 @@ namespace LiveWebServiceAdmin.Classes
             {
                 try
                 {
-                    X509Certificate cert = new X509Certificate(newsiteid.certfile, newsiteid.pwd);
-                    cert = null;
+                    new X509Certificate(newsiteid.certfile, newsiteid.pwd);
                 }
                 catch
                 {
