@@ -13,9 +13,9 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
             // apply to all requests.
             var service = new global::SoldaTix.ObdeTix.obdetix();
             service.Url = ServiceParameters.ServiceUrl;
-            // The cast assumes serviceCredentials already implements ICredentials. If it does not,
-            // this line throws InvalidCastException before any request is made.
-            service.Credentials = (System.Net.ICredentials)ServiceParameters.serviceCredentials;
+            // serviceCredentials is a NetworkCredential, which already implements ICredentials, so it is
+            // assigned as it is.
+            service.Credentials = ServiceParameters.serviceCredentials;
 
             #region Email
 
@@ -54,12 +54,12 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
 
             #region Bulk copy
 
-            List<string> bulkMailbox2 = new List<string>();
-            bulkMailbox2.Add("MailId1");
-            bulkMailbox2.Add("MailId2");
-            bulkMailbox2.Add("MailId3");
+            List<string> bulkMailIds = new List<string>();
+            bulkMailIds.Add("MailId1");
+            bulkMailIds.Add("MailId2");
+            bulkMailIds.Add("MailId3");
             // The array form fetches several messages from one mailbox in a single request.
-            var bulkMessage2 = service.EWS_Email_Get("username@domain", bulkMailbox2.ToArray());
+            var bulkMessage2 = service.EWS_Email_Get("username@domain", bulkMailIds.ToArray());
                 
             #endregion
 
@@ -171,14 +171,14 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
                                             DateTime.Parse("05.05.2005 16:30"));
             #region Multiple Appointments
 
-            List<string> multipleAppointments = new List<string>();
-            multipleAppointments.Add("username1@domain");
-            multipleAppointments.Add("username2@domain");
-            multipleAppointments.Add("username3@domain");
+            List<string> appointmentUserNames = new List<string>();
+            appointmentUserNames.Add("username1@domain");
+            appointmentUserNames.Add("username2@domain");
+            appointmentUserNames.Add("username3@domain");
 
             // One call creates the same appointment, with the same subject, body, location and
             // times, in every mailbox in the array.
-            service.EWS_Appointment_Create(multipleAppointments.ToArray(),
+            service.EWS_Appointment_Create(appointmentUserNames.ToArray(),
 
                                             "Subject",
                                             "Body",
@@ -197,14 +197,14 @@ namespace Live_Web_Service_Client_SDK.EWS_Sample
 
             #region Deleting Several Appointments
 
-            List<string> deletionAppointments = new List<string>();
-            deletionAppointments.Add("username1@domain");
-            deletionAppointments.Add("username2@domain");
+            List<string> deletionUserNames = new List<string>();
+            deletionUserNames.Add("username1@domain");
+            deletionUserNames.Add("username2@domain");
             // These are the mailbox owners whose appointments are removed, not appointment IDs.
             // The same "AppointmentID" is then deleted from each listed mailbox.
-            deletionAppointments.Add("username3@domain");
+            deletionUserNames.Add("username3@domain");
 
-            service.EWS_Appointment_Delete(deletionAppointments.ToArray(), "AppointmentID", false);
+            service.EWS_Appointment_Delete(deletionUserNames.ToArray(), "AppointmentID", false);
 
             #endregion
 

@@ -36,7 +36,7 @@ namespace Live_Web_Service_Client_SDK.Live_SSO_Sample
             // enumeration.
             string meshRedirectUrl = laemwsProxy.SSO_GetRawUrl("mesh");
 
-            string statusQuery = laemwsProxy.SSO_GetUrl(username, RedirectType.OfficeLive);
+            string officeLiveQuery = laemwsProxy.SSO_GetUrl(username, RedirectType.OfficeLive);
 
             string customQuery = laemwsProxy.SSO_GetUrl(username, "http://outlook.com");
 

@@ -20,7 +20,7 @@ namespace Live_Web_Service_Client_SDK.SoldaTix
             //PS_MAILBOX_CREATE
             //Redirect case
             //Static string:
-            string error = webService.PS_Mailbox_Create("username@domain", "mailbox@domain", (int)1, "password", "Display name", "First name", "Last Name");
+            string error = webService.PS_Mailbox_Create("username@domain", "mailbox@domain", 1, "password", "Display name", "First name", "Last Name");
             // A null or empty result means success. Any other text is the service's error message.
             if (!String.IsNullOrEmpty(error))
             { Console.WriteLine("Error: " + error); }
@@ -42,8 +42,8 @@ namespace Live_Web_Service_Client_SDK.SoldaTix
             if (!String.IsNullOrEmpty(error))
             { Console.WriteLine("Error: " + error); }
             //Multiple group creation
-            List<string> gnm = new List<string> { "GroupName1", "GroupName2", "GroupName3" };
-            error = webService.PS_Group_Create(gnm.ToArray());
+            List<string> groupNames = new List<string> { "GroupName1", "GroupName2", "GroupName3" };
+            error = webService.PS_Group_Create(groupNames.ToArray());
             if (!String.IsNullOrEmpty(error))
             { Console.WriteLine("Error: " + error); }
             //PS_GROUP_SET
